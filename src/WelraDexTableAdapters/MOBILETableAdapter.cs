@@ -776,7 +776,7 @@ WHERE        (MOBILEID = :MobileID)";
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(QuanoVia.WelraDex dataSet) {
+        public virtual int Update(WelraDex dataSet) {
             // Writes the table named MOBILE from the typed set, which is also the DataSetTable of
             // the mapping built in InitAdapter.
             return this.Adapter.Update(dataSet, "MOBILE");

@@ -1,0 +1,39 @@
+namespace QuanoVia {
+    public partial class WelraDex {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class ADS_TMON_LOG_RECDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnLOGID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ADS_TMON_LOG_RECDataTable() {
+                this.TableName = "ADS_TMON_LOG_REC";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOGIDColumn {
+                get {
+                    return this.columnLOGID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnLOGID = base.Columns["LOGID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnLOGID = new global::System.Data.DataColumn("LOGID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOGID);
+            }
+        }
+    }
+}
