@@ -15,31 +15,31 @@ namespace QuanoVia
 
 
         [OperationContract]
-        string GetWebServiceVersion()
+        public string GetWebServiceVersion()
         {
             return "WS 1.3.56";
         }
 
         [OperationContract]
-        DateTime TestUtcToLocalTime(DateTime UtcTime, string TimeZone)
+        public DateTime TestUtcToLocalTime(DateTime UtcTime, string TimeZone)
         {
             return ServiceEngineCommon.ConvertUtcTimeToLocalTime(UtcTime, TimeZone);
         }
 
         [OperationContract]
-        TSiteData GetSiteData(decimal SiteID, List<decimal> Sensors, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName)
+        public TSiteData GetSiteData(decimal SiteID, List<decimal> Sensors, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName)
         {
             return TMonServiceEngine.TSEGetSiteData(SiteID, Sensors, StartDate, EndDate, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteSensorStatusRecord> GetSiteCurrentStatusData(decimal SiteID)
+        public ObservableCollection<TSiteSensorStatusRecord> GetSiteCurrentStatusData(decimal SiteID)
         {
             return TMonServiceEngine.TSEGetSiteCurrentStatusData(SiteID);
         }
 
         [OperationContract]
-        TSiteSensorStatusRecord GetSiteSensorStatus(decimal SensorID, DateTime AtDate)
+        public TSiteSensorStatusRecord GetSiteSensorStatus(decimal SensorID, DateTime AtDate)
         {
             return TMonServiceEngine.TSEGetSiteSensorStatus(SensorID, AtDate);
         }
@@ -52,37 +52,37 @@ namespace QuanoVia
 
 
         [OperationContract]
-        string DeleteDisplayGroup(decimal DisplayGroupID)
+        public string DeleteDisplayGroup(decimal DisplayGroupID)
         {
             return TMonServiceEngine.TDeleteDisplayGroup(DisplayGroupID);
         }
 
         [OperationContract]
-        string DeleteGroupFromDisplayGroup(decimal RecordID)
+        public string DeleteGroupFromDisplayGroup(decimal RecordID)
         {
             return TMonServiceEngine.TDeleteGroupFromDisplayGroup(RecordID);
         }
 
         [OperationContract]
-        string CreateDisplayGroup(decimal SiteID, decimal CustomerID, string GroupName, decimal DisplayOrder)
+        public string CreateDisplayGroup(decimal SiteID, decimal CustomerID, string GroupName, decimal DisplayOrder)
         {
             return TMonServiceEngine.TCreateDisplayGroup(SiteID, CustomerID, GroupName, DisplayOrder);
         }
 
         [OperationContract]
-        string UpdateDisplayGroup(decimal GroupID, string GroupName, decimal DisplayOrder)
+        public string UpdateDisplayGroup(decimal GroupID, string GroupName, decimal DisplayOrder)
         {
             return TMonServiceEngine.TUpdateDisplayGroup(GroupID, GroupName, DisplayOrder);
         }
 
         [OperationContract]
-        string AddGroupToDisplayGroup(decimal DisplayGroupID, decimal GroupID, decimal DisplayOrder)
+        public string AddGroupToDisplayGroup(decimal DisplayGroupID, decimal GroupID, decimal DisplayOrder)
         {
             return TMonServiceEngine.TAddGroupToDisplayGroup(DisplayGroupID, GroupID, DisplayOrder);
         }
 
         [OperationContract]
-        ObservableCollection<TDisplayGroup> GetDisplayGroups(decimal SiteID)
+        public ObservableCollection<TDisplayGroup> GetDisplayGroups(decimal SiteID)
         {
             return TMonServiceEngine.TGetDisplayGroups(SiteID);
         }
@@ -93,7 +93,7 @@ namespace QuanoVia
         /// //////////////////////
 
         [OperationContract]
-        string CreateSensorGroup(decimal SiteID, decimal CustomerID, string GroupName, decimal SetPointHigh, decimal SetPointLow, decimal WarningHigh, 
+        public string CreateSensorGroup(decimal SiteID, decimal CustomerID, string GroupName, decimal SetPointHigh, decimal SetPointLow, decimal WarningHigh, 
             decimal WarningLow, decimal WarningGracePeriod, decimal AlarmPointHigh, decimal AlarmPointLow, decimal AlarmGracePeriod, decimal DisplayOrder)
         {
             return TMonServiceEngine.TCreateSensorGroup(SiteID, CustomerID, GroupName, SetPointHigh, SetPointLow, WarningHigh,
@@ -101,7 +101,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string UpdateSensorGroup(decimal GroupID, string GroupName, decimal SetPointHigh, decimal SetPointLow, decimal WarningHigh,
+        public string UpdateSensorGroup(decimal GroupID, string GroupName, decimal SetPointHigh, decimal SetPointLow, decimal WarningHigh,
             decimal WarningLow, decimal WarningGracePeriod, decimal AlarmPointHigh, decimal AlarmPointLow, decimal AlarmGracePeriod, decimal DisplayOrder)
         {
             return TMonServiceEngine.TUpdateSensorGroup(GroupID, GroupName, SetPointHigh, SetPointLow, WarningHigh,
@@ -109,19 +109,19 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string DeleteSensorGroup(decimal GroupID)
+        public string DeleteSensorGroup(decimal GroupID)
         {
             return TMonServiceEngine.TDeleteSensorGroup(GroupID);
         }
 
         [OperationContract]
-        string DeleteSensorFromGroup(decimal RecordID)
+        public string DeleteSensorFromGroup(decimal RecordID)
         {
             return TMonServiceEngine.TDeleteSensorFromGroup(RecordID);
         }
 
         [OperationContract]
-        string AddSensorToGroup(decimal GroupID, decimal SensorID, decimal SiteID, 
+        public string AddSensorToGroup(decimal GroupID, decimal SensorID, decimal SiteID, 
             decimal CustomerID, decimal DisplayOrder, decimal SensorNumber)
         {
             return TMonServiceEngine.TAddSensorToGroup(GroupID, SensorID, SiteID,
@@ -129,7 +129,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        ObservableCollection<TGroup> GetSensorGroups(decimal SiteID)
+        public ObservableCollection<TGroup> GetSensorGroups(decimal SiteID)
         {
             return TMonServiceEngine.TGetSensorGroups(SiteID);
         }
@@ -140,61 +140,61 @@ namespace QuanoVia
         ///////////////////////
 
         [OperationContract]
-        ObservableCollection<TSiteRecord> GetSiteList(long SiteID)
+        public ObservableCollection<TSiteRecord> GetSiteList(long SiteID)
         {
             return UptimeUserServiceEngine.UUSEGetSiteList(SiteID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteUserAccessRecord> UUSEGetSiteAccessList(decimal UserID)
+        public ObservableCollection<TSiteUserAccessRecord> UUSEGetSiteAccessList(decimal UserID)
         {
             return UptimeUserServiceEngine.UUSEGetSiteAccessList(UserID);
         }
 
         [OperationContract]
-        string CreateSiteAccess(decimal UserID, decimal SiteID, string Role)
+        public string CreateSiteAccess(decimal UserID, decimal SiteID, string Role)
         {
             return UptimeUserServiceEngine.UUSECreateSiteAccess(UserID, SiteID, Role);
         }
 
         [OperationContract]
-        string UpdateSiteAccess(decimal RecordID, string Role)
+        public string UpdateSiteAccess(decimal RecordID, string Role)
         {
             return UptimeUserServiceEngine.UUSEUpdateSiteAccess(RecordID, Role);
         }
 
         [OperationContract]
-        string DeleteSiteAccess(decimal RecordID)
+        public string DeleteSiteAccess(decimal RecordID)
         {
             return UptimeUserServiceEngine.UUSEDeleteSiteAccess(RecordID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteRecord> GetSiteList1(long CustomerID)
+        public ObservableCollection<TSiteRecord> GetSiteList1(long CustomerID)
         {
             return TMonServiceEngine.TSEGetSiteList(CustomerID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteRecord2> GetSiteList2(long SiteID)
+        public ObservableCollection<TSiteRecord2> GetSiteList2(long SiteID)
         {
             return TMonServiceEngine.TSEGetSiteList2(SiteID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteRecord2> GetSiteList3(long CustomerID)
+        public ObservableCollection<TSiteRecord2> GetSiteList3(long CustomerID)
         {
             return TMonServiceEngine.TSEGetSiteList2(CustomerID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteRecord2> UIGetSiteList(long CustomerID, string UserName, string Password)
+        public ObservableCollection<TSiteRecord2> UIGetSiteList(long CustomerID, string UserName, string Password)
         {
             return TMonServiceEngine.TSEUIGetSiteList(CustomerID, UserName, Password);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteRecord2> UIGetSiteListByUserID(decimal CustomerID, decimal UserID)
+        public ObservableCollection<TSiteRecord2> UIGetSiteListByUserID(decimal CustomerID, decimal UserID)
         {
             return TMonServiceEngine.TSEUIGetSiteListByUserID(CustomerID, UserID);
         }
@@ -206,31 +206,31 @@ namespace QuanoVia
         ///////////////////////
 
         [OperationContract]
-        ObservableCollection<TSiteSensorRecord> GetSiteSensorList(long SiteID)
+        public ObservableCollection<TSiteSensorRecord> GetSiteSensorList(long SiteID)
         {
             return TMonServiceEngine.TSEGetSiteSensorList(SiteID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteSensorRecord> GetSiteSensorNameList(long SiteID)
+        public ObservableCollection<TSiteSensorRecord> GetSiteSensorNameList(long SiteID)
         {
             return TMonServiceEngine.TSEGetSiteSensorNameList(SiteID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteSensorRecord2> GetSiteSensorList2(long SiteID)
+        public ObservableCollection<TSiteSensorRecord2> GetSiteSensorList2(long SiteID)
         {
             return TMonServiceEngine.TSEGetSiteSensorList2(SiteID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteLastUpdate> GetSiteUpdateList(long CustomerID)
+        public ObservableCollection<TSiteLastUpdate> GetSiteUpdateList(long CustomerID)
         {
             return TMonServiceEngine.TSEGetSiteUpdateList(CustomerID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteStatusRecord> GetSiteStatusList(decimal CustomerID)
+        public ObservableCollection<TSiteStatusRecord> GetSiteStatusList(decimal CustomerID)
         {
             return TMonServiceEngine.TSEGetSiteStatusList(CustomerID);
         }
@@ -241,25 +241,25 @@ namespace QuanoVia
         ///////////////////////
 
         [OperationContract]
-        ObservableCollection<string> GetSensorList(decimal CustomerID)
+        public ObservableCollection<string> GetSensorList(decimal CustomerID)
         {
             return TMonServiceEngine.TSEGetSensorList(CustomerID);
         }
 
         [OperationContract]
-        string AddSensor(long SiteID, string SensorSerialNumber, string SensorName, int SensorLeg)
+        public string AddSensor(long SiteID, string SensorSerialNumber, string SensorName, int SensorLeg)
         {
             return TMonServiceEngine.TSEAddSensor(SiteID, SensorSerialNumber, SensorName, SensorLeg);
         }
 
         [OperationContract]
-        string UpdateSensor(long SiteID, long SensorID, string SensorSerialNumber, string SensorName, int SensorLeg)
+        public string UpdateSensor(long SiteID, long SensorID, string SensorSerialNumber, string SensorName, int SensorLeg)
         {
             return TMonServiceEngine.TSEUpdateSensor(SiteID, SensorID, SensorSerialNumber, SensorName, SensorLeg);
         }
 
         [OperationContract]
-        string UpdateSiteSensor(decimal SiteSensorID, long SiteID, long SensorID, string SensorSerialNumber,
+        public string UpdateSiteSensor(decimal SiteSensorID, long SiteID, long SensorID, string SensorSerialNumber,
             int SensorLeg, string SensorName, string SensorDescription, decimal X, decimal Y, long SensorClass, bool Monitor)
         {
             return TMonServiceEngine.TSEUpdateSiteSensor(SiteSensorID, SiteID, SensorID, SensorSerialNumber,
@@ -267,69 +267,69 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string SendAllSensor(long SiteID)
+        public string SendAllSensor(long SiteID)
         {
             return TMonServiceEngine.TSESendAllSensor(SiteID);
         }
 
         [OperationContract]
-        string SendSensor(long SiteID, long SensorNumber)
+        public string SendSensor(long SiteID, long SensorNumber)
         {
             return TMonServiceEngine.TSESendSensor(SiteID, SensorNumber);
         }
 
         [OperationContract]
-        string SendHologramMessage(string DeviceID, string Message, int Port)
+        public string SendHologramMessage(string DeviceID, string Message, int Port)
         {
             string Result = TMonServiceEngine.TSESendHologramMessage(DeviceID, Message, Port).Result;
             return Result;
         }
 
         [OperationContract]
-        string LogUserLog(long CustomerID, long UserID, long SiteID, string UserName, string Name, string Action, string LogData)
+        public string LogUserLog(long CustomerID, long UserID, long SiteID, string UserName, string Name, string Action, string LogData)
         {
             return TMonServiceEngine.TSELogUserLog(CustomerID, UserID, SiteID, UserName, Name, Action, LogData);
         }
 
         [OperationContract]
-        string LogUserLog2(long CustomerID, long UserID, long SiteID, string UserName, string Name, string Action, string LogData, string Device)
+        public string LogUserLog2(long CustomerID, long UserID, long SiteID, string UserName, string Name, string Action, string LogData, string Device)
         {
             return TMonServiceEngine.TSELogUserLog2(CustomerID, UserID, SiteID, UserName, Name, Action, LogData, Device);
         }
 
         [OperationContract]
-        TUserRecord UIAuthenticateUser(string UserName, string Password)
+        public TUserRecord UIAuthenticateUser(string UserName, string Password)
         {
             return UptimeUserServiceEngine.TSEUIAuthenticateUser(UserName, Password);
         }
 
         [OperationContract]
-        TUserRecord2 UIAuthenticateUser2(string UserName, string Password)
+        public TUserRecord2 UIAuthenticateUser2(string UserName, string Password)
         {
             return UptimeUserServiceEngine.TSEUIAuthenticateUser2(UserName, Password);
         }
 
         // User in WELDAREL DB
         [OperationContract]
-        TUserRecord AuthenticateWeldarelUser(string UserName, string Password)
+        public TUserRecord AuthenticateWeldarelUser(string UserName, string Password)
         {
             return UptimeUserServiceEngine.TSEAuthenticateWeldarelUser(UserName, Password);
         }
 
         [OperationContract]
-        List<TUserRecord3> GetUserList(decimal CustomerID)
+        public List<TUserRecord3> GetUserList(decimal CustomerID)
         {
             return UptimeUserServiceEngine.UUSEGetUserList(CustomerID);
         }
 
         [OperationContract]
-        string DeleteUser(decimal UserID)
+        public string DeleteUser(decimal UserID)
         {
             return UptimeUserServiceEngine.UUSEDeleteUser(UserID);
         }
 
         [OperationContract]
-        string CreateUser(decimal CustomerID, string UserName, string Password, string Name, string Description, string Enabled, 
+        public string CreateUser(decimal CustomerID, string UserName, string Password, string Name, string Description, string Enabled, 
             string Email, string Phone, string TimeZone, string Role, string CompanyName)
         {
             return UptimeUserServiceEngine.UUSECreateUser(CustomerID, UserName, Password, Name, Description, Enabled,
@@ -337,13 +337,13 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string AddRoleToUser(decimal UserID, string Role)
+        public string AddRoleToUser(decimal UserID, string Role)
         {
             return UptimeUserServiceEngine.UUSEAddRoleToUser(UserID, Role);
         }
 
         [OperationContract]
-        string UpdateUser(decimal UserID, string UserName, string Password, string Name, string Description, string Enabled, string Email,
+        public string UpdateUser(decimal UserID, string UserName, string Password, string Name, string Description, string Enabled, string Email,
             string Phone, string TimeZone, string Role, string CompanyName)
         {
             return UptimeUserServiceEngine.UUSEUpdateUser(UserID, UserName, Password, Name, Description, Enabled, Email,
@@ -351,79 +351,79 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        List<TUserLogRecord> GetUserLog(decimal CustomerID, DateTime FromDate, string TimeZone)
+        public List<TUserLogRecord> GetUserLog(decimal CustomerID, DateTime FromDate, string TimeZone)
         {
             return UptimeUserServiceEngine.UUSEGetUserLog(CustomerID, FromDate, TimeZone);
         }
 
         [OperationContract]
-        string DeleteAlarmGroup(decimal AlarmGroupID)
+        public string DeleteAlarmGroup(decimal AlarmGroupID)
         {
             return UptimeUserServiceEngine.UUSEDeleteAlarmGroup(AlarmGroupID);
         }
 
         [OperationContract]
-        string CreateAlarmGroup(decimal CustomerID, string AlarmGroupName)
+        public string CreateAlarmGroup(decimal CustomerID, string AlarmGroupName)
         {
             return UptimeUserServiceEngine.UUSECreateAlarmGroup(CustomerID, AlarmGroupName);
         }
 
         [OperationContract]
-        string UpdateAlarmGroup(decimal AlarmGroupID, string AlarmGroupName)
+        public string UpdateAlarmGroup(decimal AlarmGroupID, string AlarmGroupName)
         {
             return UptimeUserServiceEngine.UUSEUpdateAlarmGroup(AlarmGroupID, AlarmGroupName);
         }
 
         [OperationContract]
-        string DeleteMemberFromAlarmGroup(decimal AlarmGroupMemberRecordID)
+        public string DeleteMemberFromAlarmGroup(decimal AlarmGroupMemberRecordID)
         {
             return UptimeUserServiceEngine.UUSEDeleteMemberFromAlarmGroup(AlarmGroupMemberRecordID);
         }
 
         [OperationContract]
-        string UpdateMemberInAlarmGroup(decimal AlarmGroupMemberRecordID, string AlarmGroupDelivery)
+        public string UpdateMemberInAlarmGroup(decimal AlarmGroupMemberRecordID, string AlarmGroupDelivery)
         {
             return UptimeUserServiceEngine.UUSEUpdateMemberInAlarmGroup(AlarmGroupMemberRecordID, AlarmGroupDelivery);
         }
 
         [OperationContract]
-        string AddMemberToAlarmGroup(decimal AlarmGroupID, decimal UserID, decimal SiteID, string AlarmDelivery)
+        public string AddMemberToAlarmGroup(decimal AlarmGroupID, decimal UserID, decimal SiteID, string AlarmDelivery)
         {
             return UptimeUserServiceEngine.UUSEAddMemberToAlarmGroup(AlarmGroupID, UserID, SiteID, AlarmDelivery);
         }
 
         [OperationContract]
-        ObservableCollection<TAlarmGroupNameRecord> GetAlarmGroups(decimal CustomerID)
+        public ObservableCollection<TAlarmGroupNameRecord> GetAlarmGroups(decimal CustomerID)
         {
             return UptimeUserServiceEngine.UUSEGetAlarmGroups(CustomerID);
         }
 
         [OperationContract]
-        TAlarmSendResult UMSECheckOngoingAlarms(decimal CustomerID)
+        public TAlarmSendResult UMSECheckOngoingAlarms(decimal CustomerID)
         {
             return UptimeMonitoringServiceEngine.UMSECheckOngoingAlarms(CustomerID);
         }
 
         [OperationContract]
-        TAlarmSendResult UMSECheckAndRecordAlarms(decimal CustomerID)
+        public TAlarmSendResult UMSECheckAndRecordAlarms(decimal CustomerID)
         {
             return UptimeMonitoringServiceEngine.UMSECheckAndRecordAlarms(CustomerID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteSensorStatusRecord2> UMSEGetSiteSensorsCurrentStatusData(decimal SiteID)
+        public ObservableCollection<TSiteSensorStatusRecord2> UMSEGetSiteSensorsCurrentStatusData(decimal SiteID)
         {
             return UptimeMonitoringServiceEngine.UMSEGetSiteSensorsCurrentStatusData2(SiteID);
         }
 
         [OperationContract]
-        TSiteSensorStatusRecord2 UMSEGetSiteSensorStatus(decimal SensorID, DateTime AtDate)
+        public TSiteSensorStatusRecord2 UMSEGetSiteSensorStatus(decimal SensorID, DateTime AtDate)
         {
             return UptimeMonitoringServiceEngine.UMSEGetSiteSensorStatus(SensorID, AtDate);
         }
 
         [OperationContract]
-        List<TAlarmLogRecord> GetAlarmLog(decimal CustomerID, string AlarmStatus, DateTime FromDate, List<long> SiteIDs,
+        public List<TAlarmLogRecord> GetAlarmLog(decimal CustomerID, string AlarmStatus, DateTime FromDate, List<long> SiteIDs,
             string AckNowledged, string Cleared, string TimeZone)
         {
             return UptimeMonitoringServiceEngine.UMSEGetAlarmLog(CustomerID, AlarmStatus, FromDate, SiteIDs, 
@@ -431,49 +431,49 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        TMonitorStatusRecord GetMonitorStatus(long MonitorID)
+        public TMonitorStatusRecord GetMonitorStatus(long MonitorID)
         {
             return UptimeMonitoringServiceEngine.UMSEGetMonitorStatus(MonitorID);
         }
 
         [OperationContract]
-        string UpdateMonitorStatus(long MonitorID, DateTime SessionStart, DateTime LastUpdate, string MonitorState, string Command)
+        public string UpdateMonitorStatus(long MonitorID, DateTime SessionStart, DateTime LastUpdate, string MonitorState, string Command)
         {
             return UptimeMonitoringServiceEngine.UMSEUpdateMonitorStatus(MonitorID, SessionStart, LastUpdate, MonitorState, Command);
         }
 
         [OperationContract]
-        TSiteData GetSiteSensorData(decimal SiteID, List<decimal> SensorIDs, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName)
+        public TSiteData GetSiteSensorData(decimal SiteID, List<decimal> SensorIDs, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName)
         {
             return UptimeDataServiceEngine.TSEGetSiteSensorData(SiteID, SensorIDs, StartDate, EndDate, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        TSiteDataWithResult GetSiteSensorDataWithResult(decimal SiteID, List<decimal> SensorIDs, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName, bool Filtered)
+        public TSiteDataWithResult GetSiteSensorDataWithResult(decimal SiteID, List<decimal> SensorIDs, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName, bool Filtered)
         {
             return UptimeDataServiceEngine.TSEGetSiteSensorDataWithResult(SiteID, SensorIDs, StartDate, EndDate, CustomerTimeZoneName, Filtered);
         }
 
         [OperationContract]
-        TSensorData3 GetSingleSiteSensorData(decimal SiteSensorID, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName, bool Filtered)
+        public TSensorData3 GetSingleSiteSensorData(decimal SiteSensorID, DateTime StartDate, DateTime EndDate, string CustomerTimeZoneName, bool Filtered)
         {
             return UptimeDataServiceEngine.UDSEGetSingleSiteSensorData(SiteSensorID, StartDate, EndDate, CustomerTimeZoneName, Filtered);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteLogDataRecord> GetSiteLastData(long SiteID)
+        public ObservableCollection<TSiteLogDataRecord> GetSiteLastData(long SiteID)
         {
             return TMonServiceEngine.TSEGetSiteLastData(SiteID);
         }
 
         [OperationContract]
-        ObservableCollection<TSiteLogDataRecord2> GetSiteLastData2(long SiteID)
+        public ObservableCollection<TSiteLogDataRecord2> GetSiteLastData2(long SiteID)
         {
             return TMonServiceEngine.TSEGetSiteLastData2(SiteID);
         }
 
         [OperationContract]
-        string FuelPurchaseRecord(string CustomerNumber, string UserName, string Password, string GlobalID, 
+        public string FuelPurchaseRecord(string CustomerNumber, string UserName, string Password, string GlobalID, 
             string RecordId, DateTime PurchaseDate, string SiteName, string City, string State, string AccountName,
             string AccountNumber, string CardNumber, string Quantity, string RetailPrice, string DiscountPrice,
             string DiscountPerGallon, string PurchasePrice)
@@ -489,7 +489,7 @@ namespace QuanoVia
         // AUCTION DATA SERVICE
         // ------------------------
         [OperationContract]
-        string Authentication(string UserName, string Password)
+        public string Authentication(string UserName, string Password)
         {
             Boolean AuthenticationOk = true;
 
@@ -504,7 +504,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string GetLastAuctionDate(decimal CustomerID, string UserName, string Password)
+        public string GetLastAuctionDate(decimal CustomerID, string UserName, string Password)
         {
             taDtAuctionTable = new WelraDexTableAdapters.DT_RSF_AUCTIONTableAdapter();
             try
@@ -527,7 +527,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string InsertNewAuctionLine(decimal CustomerID, DateTime AuctionDate, DateTime LondunarDate,
+        public string InsertNewAuctionLine(decimal CustomerID, DateTime AuctionDate, DateTime LondunarDate,
             string FiskTegund, string StaedaText, decimal Staeda, string Skip, string Veidarfaeri, string Staerd,
             string Aldur, string Stadsetning, decimal Weight, string Eining, decimal Verd, string Kaupandi, string Londun,
             string Fragangur)
@@ -549,7 +549,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        String UpdateVerdKaupandi(decimal CustomerID, string StaedaText, DateTime AuctionDate, decimal Verd, string Kaupandi)
+        public String UpdateVerdKaupandi(decimal CustomerID, string StaedaText, DateTime AuctionDate, decimal Verd, string Kaupandi)
         {
             String returnString = "OK";
             try
@@ -615,7 +615,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        ObservableCollection<AuctionRecord> AuctionRecordList(decimal CustomerID, string UserName, string Password, DateTime DateFrom, DateTime DateTo)
+        public ObservableCollection<AuctionRecord> AuctionRecordList(decimal CustomerID, string UserName, string Password, DateTime DateFrom, DateTime DateTo)
         {
             string resultCode = String.Empty;
             ObservableCollection<AuctionRecord> Auctions = new ObservableCollection<AuctionRecord>();
@@ -689,19 +689,19 @@ namespace QuanoVia
         /// LEGAL EAGLE SERVICE
         /////////////////////////////
         [OperationContract]
-        LUserRecord LegalEagleAuthenticateUser(string UserName, string Password)
+        public LUserRecord LegalEagleAuthenticateUser(string UserName, string Password)
         {
             return LegalEagleServiceEngine.LSEAuthenticateUser(UserName, Password);
         }
 
         [OperationContract]
-        string DeleteCase(long CaseID)
+        public string DeleteCase(long CaseID)
         {
             return LegalEagleServiceEngine.LSEDeleteCase(CaseID);
         }
 
         [OperationContract]
-        string CreateCase(decimal CustomerID, decimal ClientID, string ClientName, string Plaintiff, decimal CourtID, string CourtName, string Status,
+        public string CreateCase(decimal CustomerID, decimal ClientID, string ClientName, string Plaintiff, decimal CourtID, string CourtName, string Status,
             string LastAction, DateTime CaseDate, DateTime TrialDate, string AIC, string A, string PlaintiffsAttourney, 
             string P_Att_Email, string P_Att_Phone, string CaseNumber, decimal LeCustomerNumber,
             string CustomerName, string DocumentFolder, decimal CustomerContactID, string CustomerContactName,
@@ -713,7 +713,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string UpdateCase(decimal CaseID, decimal ClientID, string ClientName, string Plaintiff, decimal CourtID, string CourtName, 
+        public string UpdateCase(decimal CaseID, decimal ClientID, string ClientName, string Plaintiff, decimal CourtID, string CourtName, 
             string Status, string LastAction, DateTime TrialDate, string AIC, string A, string P_Attorney, string P_Att_Email, 
             string P_Att_Phone, string CaseNumber, decimal LeCustomerID,
             string CustomerName, string DocumentFolder, decimal CustomerContactID, string CustomerContactName,
@@ -725,37 +725,37 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        List<LCaseRecord> GetCaseList(decimal CustomerID, string CustomerTimeZoneName)
+        public List<LCaseRecord> GetCaseList(decimal CustomerID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetCaseList(CustomerID, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        List<LCaseRecord2> GetCaseListWithActions(decimal CustomerID, string CustomerTimeZoneName)
+        public List<LCaseRecord2> GetCaseListWithActions(decimal CustomerID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetCaseListWithActions(CustomerID, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        LCaseRecord GetCase(decimal CaseID, string CustomerTimeZoneName)
+        public LCaseRecord GetCase(decimal CaseID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetCase(CaseID, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        LCaseRecord2 GetCaseWithActions(decimal CaseID, string CustomerTimeZoneName)
+        public LCaseRecord2 GetCaseWithActions(decimal CaseID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetCaseWithActions(CaseID, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        string DeleteClient(long ClientID)
+        public string DeleteClient(long ClientID)
         {
             return LegalEagleServiceEngine.LSEDeleteClient(ClientID);
         }
 
         [OperationContract]
-        string CreateClient(string Name, string Address1, string Address2, string City, string ZipCode,
+        public string CreateClient(string Name, string Address1, string Address2, string City, string ZipCode,
             string State, string Country, string Email, string Phone, decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSECreateClient(Name, Address1, Address2, City, ZipCode, State, Country,
@@ -763,7 +763,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string UpdateClient(decimal ClientID, string Name, string Address1, string Address2, string State,
+        public string UpdateClient(decimal ClientID, string Name, string Address1, string Address2, string State,
             string ZipCode, string Email, string Phone, string City, string Country)
         {
             return LegalEagleServiceEngine.LSEUpdateClient(ClientID, Name, Address1, Address2, State,
@@ -771,25 +771,25 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        List<LClientRecord> GetClientList(decimal CustomerID)
+        public List<LClientRecord> GetClientList(decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSEGetClientList(CustomerID);
         }
 
         [OperationContract]
-        LClientRecord GetClient(decimal ClientID)
+        public LClientRecord GetClient(decimal ClientID)
         {
             return LegalEagleServiceEngine.LSEGetClient(ClientID);
         }
 
         [OperationContract]
-        string DeleteCourt(long CourtID)
+        public string DeleteCourt(long CourtID)
         {
             return LegalEagleServiceEngine.LSEDeleteCourt(CourtID);
         }
 
         [OperationContract]
-        string CreateCourt(string Name, string Address1, string Address2, string City, string State, string ZipCode,
+        public string CreateCourt(string Name, string Address1, string Address2, string City, string State, string ZipCode,
             string Country, string Email, string Phone, decimal CustomerID, string Judge, string County)
         {
             return LegalEagleServiceEngine.LSECreateCourt(Name, Address1, Address2, City, State, ZipCode, Country,
@@ -797,7 +797,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string UpdateCourt(decimal CourtID, string Name, string Address1, string Address2, string City, string State,
+        public string UpdateCourt(decimal CourtID, string Name, string Address1, string Address2, string City, string State,
             string ZipCode, string Country, string Email, string Phone, string Judge, string County)
         {
             return LegalEagleServiceEngine.LSEUpdateCourt(CourtID, Name, Address1, Address2, City, State,
@@ -805,197 +805,197 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        List<LCourtRecord> GetCourtList(decimal CustomerID)
+        public List<LCourtRecord> GetCourtList(decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSEGetCourtList(CustomerID);
         }
 
         [OperationContract]
-        LCourtRecord GetCourt(decimal CourtID)
+        public LCourtRecord GetCourt(decimal CourtID)
         {
             return LegalEagleServiceEngine.LSEGetCourt(CourtID);
         }
 
         [OperationContract]
-        string DeleteCustomer(long LeCustomerID)
+        public string DeleteCustomer(long LeCustomerID)
         {
             return LegalEagleServiceEngine.LSEDeleteCustomer(LeCustomerID);
         }
 
         [OperationContract]
-        string CreateCustomer(string Name, decimal CustomerID)
+        public string CreateCustomer(string Name, decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSECreateCustomer(Name, CustomerID);
         }
 
         [OperationContract]
-        string UpdateCustomer(decimal LeCustomerID, string Name)
+        public string UpdateCustomer(decimal LeCustomerID, string Name)
         {
             return LegalEagleServiceEngine.LSEUpdateCustomer(LeCustomerID, Name);
         }
 
         [OperationContract]
-        List<LCustomerRecord> GetCustomerList(decimal CustomerID)
+        public List<LCustomerRecord> GetCustomerList(decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSEGetCustomerList(CustomerID);
         }
 
         [OperationContract]
-        LCustomerRecord GetCustomer(decimal LeCustomerID)
+        public LCustomerRecord GetCustomer(decimal LeCustomerID)
         {
             return LegalEagleServiceEngine.LSEGetCustomer(LeCustomerID);
         }
 
         [OperationContract]
-        string DeleteCustomerContact(long LeCustomerContactID)
+        public string DeleteCustomerContact(long LeCustomerContactID)
         {
             return LegalEagleServiceEngine.LSEDeleteCustomerContact(LeCustomerContactID);
         }
 
         [OperationContract]
-        string CreateCustomerContact(decimal LeCustomerID, string Name, string Position, string Email, string Phone,
+        public string CreateCustomerContact(decimal LeCustomerID, string Name, string Position, string Email, string Phone,
             decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSECreateCustomerContact(LeCustomerID, Name, Position, Email, Phone, CustomerID);
         }
 
         [OperationContract]
-        string UpdateCustomerContact(decimal LeCustomerID, string Name, string Position, string Email, string Phone,
+        public string UpdateCustomerContact(decimal LeCustomerID, string Name, string Position, string Email, string Phone,
             decimal ContactID)
         {
             return LegalEagleServiceEngine.LSEUpdateCustomerContact(LeCustomerID, Name, Position, Email, Phone, ContactID);
         }
 
         [OperationContract]
-        List<LCustomerContactRecord> GetLeCustomerContactList(decimal LeCustomerID)
+        public List<LCustomerContactRecord> GetLeCustomerContactList(decimal LeCustomerID)
         {
             return LegalEagleServiceEngine.LSEGetLeCustomerContactList(LeCustomerID);
         }
         
         [OperationContract]
-        List<LCustomerContactRecord> GetCustomerContactList(decimal CustomerID)
+        public List<LCustomerContactRecord> GetCustomerContactList(decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSEGetCustomerContactList(CustomerID);
         }
 
         [OperationContract]
-        string DeleteLawFirm(long FirmID)
+        public string DeleteLawFirm(long FirmID)
         {
             return LegalEagleServiceEngine.LSEDeleteLawFirm(FirmID);
         }
 
         [OperationContract]
-        string CreateLawFirm(string Name, string Address, string Email, string Phone, string Notes, decimal CustomerID)
+        public string CreateLawFirm(string Name, string Address, string Email, string Phone, string Notes, decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSECreateLawFirm(Name, Address, Email, Phone, Notes, CustomerID);
         }
 
         [OperationContract]
-        string UpdateLawFirm(string Name, string Address, string Email, string Phone, string Notes, decimal FirmID)
+        public string UpdateLawFirm(string Name, string Address, string Email, string Phone, string Notes, decimal FirmID)
         {
             return LegalEagleServiceEngine.LSEUpdateLawFirm(Name, Address, Email, Phone, Notes, FirmID);
         }
 
         [OperationContract]
-        List<LLawFirmRecord> GetLawFirmList(decimal CustomerID)
+        public List<LLawFirmRecord> GetLawFirmList(decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSEGetLawFirmList(CustomerID);
         }
 
         [OperationContract]
-        LLawFirmRecord GetLawFirm(decimal FirmID)
+        public LLawFirmRecord GetLawFirm(decimal FirmID)
         {
             return LegalEagleServiceEngine.LSEGetLawFirm(FirmID);
         }
 
         [OperationContract]
-        string DeleteLawFirmLawyer(long LawyerID)
+        public string DeleteLawFirmLawyer(long LawyerID)
         {
             return LegalEagleServiceEngine.LSEDeleteLawFirmLawyer(LawyerID);
         }
 
         [OperationContract]
-        string CreateLawFirmLawyer(decimal FirmID, string Name, string Email, string Phone, string Notes, decimal CustomerID)
+        public string CreateLawFirmLawyer(decimal FirmID, string Name, string Email, string Phone, string Notes, decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSECreateLawFirmLawyer(FirmID, Name, Email, Phone, Notes, CustomerID);
         }
 
         [OperationContract]
-        string UpdateLawFirmLawyer(decimal FirmID, string Name, string Email, string Phone, string Notes, decimal LawyerID)
+        public string UpdateLawFirmLawyer(decimal FirmID, string Name, string Email, string Phone, string Notes, decimal LawyerID)
         {
             return LegalEagleServiceEngine.LSEUpdateLawFirmLawyer(FirmID, Name, Email, Phone, Notes, LawyerID);
         }
 
         [OperationContract]
-        List<LLawerRecord> GetLawFirmLawyerList(decimal CustomerID)
+        public List<LLawerRecord> GetLawFirmLawyerList(decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSEGetLawFirmLawyerList(CustomerID);
         }
 
         [OperationContract]
-        List<LLawerRecord> GetFirmLawyerList(decimal FirmID)
+        public List<LLawerRecord> GetFirmLawyerList(decimal FirmID)
         {
             return LegalEagleServiceEngine.LSEGetFirmLawyerList(FirmID);
         }
 
         [OperationContract]
-        LLawerRecord GetLawFirmLawyer(decimal LawyerID)
+        public LLawerRecord GetLawFirmLawyer(decimal LawyerID)
         {
             return LegalEagleServiceEngine.LSEGetLawFirmLawyer(LawyerID);
         }
 
         [OperationContract]
-        string DeleteActionLog(decimal LogID)
+        public string DeleteActionLog(decimal LogID)
         {
             return LegalEagleServiceEngine.LSEDeleteActionLog(LogID);
         }
 
         [OperationContract]
-        string CreateActionLog(decimal CaseID, DateTime LogDate, string Action, string Description, decimal CustomerID)
+        public string CreateActionLog(decimal CaseID, DateTime LogDate, string Action, string Description, decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSECreateActionLog(CaseID, LogDate, Action, Description, CustomerID);
         }
 
         [OperationContract]
-        List<LActionRecord> GetActionLogList(decimal CustomerID, string CustomerTimeZoneName)
+        public List<LActionRecord> GetActionLogList(decimal CustomerID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetActionLogList(CustomerID, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        LActionRecord GetActionLog(decimal LogID, string CustomerTimeZoneName)
+        public LActionRecord GetActionLog(decimal LogID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetActionLog(LogID, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        string DeleteReminder(decimal RecID)
+        public string DeleteReminder(decimal RecID)
         {
             return LegalEagleServiceEngine.LSEDeleteReminder(RecID);
         }
 
         [OperationContract]
-        string CreateReminder(decimal UserID, decimal CaseID, string Action, string Description, 
+        public string CreateReminder(decimal UserID, decimal CaseID, string Action, string Description, 
             DateTime ReminderDate, string Status, DateTime ConfirmDate, decimal CustomerID)
         {
             return LegalEagleServiceEngine.LSECreateReminder(UserID, CaseID, Action, Description, ReminderDate, Status, ConfirmDate, CustomerID);
         }
 
         [OperationContract]
-        string UpdateReminder(decimal RecID, string Action, string Description, DateTime RminderDate,
+        public string UpdateReminder(decimal RecID, string Action, string Description, DateTime RminderDate,
             string Status, DateTime ConfirmDate)
         {
             return LegalEagleServiceEngine.LSEUpdateReminder(RecID, Action, Description, RminderDate, Status, ConfirmDate);
         }
 
         [OperationContract]
-        List<LReminderRecord> GetReminderList(decimal CustomerID, string CustomerTimeZoneName)
+        public List<LReminderRecord> GetReminderList(decimal CustomerID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetReminderList(CustomerID, CustomerTimeZoneName);
         }
 
         [OperationContract]
-        LReminderRecord GetReminder(decimal RecID, string CustomerTimeZoneName)
+        public LReminderRecord GetReminder(decimal RecID, string CustomerTimeZoneName)
         {
             return LegalEagleServiceEngine.LSEGetReminder(RecID, CustomerTimeZoneName);
         }
@@ -1006,135 +1006,135 @@ namespace QuanoVia
         ///////////////////////////////
 
         [OperationContract]
-        CSUserRecord CSAuthenticateUser(string UserName, string Password)
+        public CSUserRecord CSAuthenticateUser(string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetUser(UserName, Password);
         }
 
         [OperationContract]
-        List<CSCustomerRecord> CSGetCustomers(long CustomerID, string UserName, string Password)
+        public List<CSCustomerRecord> CSGetCustomers(long CustomerID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetCustomers(CustomerID, UserName, Password);
         }
 
         [OperationContract]
-        CSCustomerRecord CSGetCustomer(long CustomerNumber, string UserName, string Password)
+        public CSCustomerRecord CSGetCustomer(long CustomerNumber, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetCustomer(CustomerNumber);
         }
 
         [OperationContract]
-        string CSDeleteCustomer(long CustomerNumber, string Username, string Password)
+        public string CSDeleteCustomer(long CustomerNumber, string Username, string Password)
         {
             return MivaLioServiceEngine.CSEDeleteCustomer(CustomerNumber);
         }
 
         [OperationContract]
-        string CSCreateCustomer(decimal CustomerID, string Customer, string Name, string UserName, string Password)
+        public string CSCreateCustomer(decimal CustomerID, string Customer, string Name, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSECreateCustomer(CustomerID, Customer, Name); 
         }
 
         [OperationContract]
-        List<CSEmployeeRecord> CSGetEmployees(long CustomerID, string UserName, string Password)
+        public List<CSEmployeeRecord> CSGetEmployees(long CustomerID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetEmployees(CustomerID);
         }
 
         [OperationContract]
-        CSEmployeeRecord CSGetEmployee(long EmployeeID, string UserName, string Password)
+        public CSEmployeeRecord CSGetEmployee(long EmployeeID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetEmployee(EmployeeID);
         }
         [OperationContract]
-        string CSDeleteEmployee(long EmployeeID, string UserName, string Password)
+        public string CSDeleteEmployee(long EmployeeID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEDeleteEmployee(EmployeeID);
         }
 
         [OperationContract]
-        string CSCreateEmployee(decimal CustomerID, string Name, string UserName, string Password)
+        public string CSCreateEmployee(decimal CustomerID, string Name, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSECreateEmployee(CustomerID, Name);
         }
 
         [OperationContract]
-        List<CSItemRecord> CSGetItems(long CustomerID, string UserName, string Password)
+        public List<CSItemRecord> CSGetItems(long CustomerID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetItems(CustomerID);
         }
 
         [OperationContract]
-        CSItemRecord CSGetItem(long ItemID, string UserName, string Password)
+        public CSItemRecord CSGetItem(long ItemID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetItem(ItemID);
         }
 
         [OperationContract]
-        string CSDeleteItem(long ItemID, string UserName, string Password)
+        public string CSDeleteItem(long ItemID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEDeleteItem(ItemID);
         }
 
         [OperationContract]
-        string CSCreateItem(decimal CustomerID, string Item, string Description, string Unit, string Color, string UserName, string Password)
+        public string CSCreateItem(decimal CustomerID, string Item, string Description, string Unit, string Color, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSECreateItem(CustomerID, Item, Description, Unit, Color);
         }
 
         [OperationContract]
-        List<CSMachineRecord> CSGetMachines(long CustomerID, string UserName, string Password)
+        public List<CSMachineRecord> CSGetMachines(long CustomerID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetMachines(CustomerID);
         }
 
         [OperationContract]
-        CSMachineRecord CSGetMachine(long MachineID, string UserName, string Password)
+        public CSMachineRecord CSGetMachine(long MachineID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetMachine(MachineID);
         }
 
         [OperationContract]
-        string CSDeleteMachine(long MachineID, string UserName, string Password)
+        public string CSDeleteMachine(long MachineID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEDeleteMachine(MachineID);
         }
 
         [OperationContract]
-        string CSCreateMachine(decimal CustomerID, string MachineType, string MachineName,
+        public string CSCreateMachine(decimal CustomerID, string MachineType, string MachineName,
             string UserName, string Password, string SerialNumber, string PhoneNumber)
         {
             return MivaLioServiceEngine.CSECreateMachine(CustomerID, MachineType, MachineName, SerialNumber, PhoneNumber);
         }
 
         [OperationContract]
-        string CSUpdateMachine(decimal MachineID, string MachineType, string MachineName,
+        public string CSUpdateMachine(decimal MachineID, string MachineType, string MachineName,
             string SerialNumber, string PhoneNumber, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEUpdateMachine(MachineID, MachineType, MachineName, SerialNumber, PhoneNumber, UserName, Password);
         }
 
         [OperationContract]
-        List<CSOrderRecord> CSGetOrders(long CustomerID, string UserName, string Password)
+        public List<CSOrderRecord> CSGetOrders(long CustomerID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetOrders(CustomerID);
         }
 
         [OperationContract]
-        CSOrderRecord CSGetOrder(long OrderID, string UserName, string Password)
+        public CSOrderRecord CSGetOrder(long OrderID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetOrder(OrderID);
         }
 
         [OperationContract]
-        string CSDeleteOrder(long OrderID, string UserName, string Password)
+        public string CSDeleteOrder(long OrderID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEDeleteOrder(OrderID);
         }
 
 
         [OperationContract]
-        string CSCreateOrder(decimal CustomerID, string OrderNumber, DateTime OrderDate, DateTime ShipDate, DateTime ValidUntil,
+        public string CSCreateOrder(decimal CustomerID, string OrderNumber, DateTime OrderDate, DateTime ShipDate, DateTime ValidUntil,
             decimal EmployeeID, string SalesPerson, string CustomerPO, string ShipFrom, string ShipVia,
             decimal CustomerNumber, string Customer, string CustomerName, string Status, string UserName, string Password)
         {
@@ -1144,7 +1144,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string CSUpdateOrder(decimal OrderID, DateTime ShipDate, DateTime ValidUntil,
+        public string CSUpdateOrder(decimal OrderID, DateTime ShipDate, DateTime ValidUntil,
             decimal EmployeeID, string SalesPerson, string ShipFrom, string ShipVia, string CustomerName, string Status,
             string UserName, string Password)
         {
@@ -1154,25 +1154,25 @@ namespace QuanoVia
 
         // Production Order
         [OperationContract]
-        List<CSProductionRecord> CSGetProductionLines(string OrderNumber, string UserName, string Password)
+        public List<CSProductionRecord> CSGetProductionLines(string OrderNumber, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetProductionLines(OrderNumber);
         }
 
         [OperationContract]
-        CSProductionRecord CSGetProductionLine(long RecordID, string UserName, string Password)
+        public CSProductionRecord CSGetProductionLine(long RecordID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEGetProductionLine(RecordID);
         }
 
         [OperationContract]
-        string CSDeleteProductionLine(long RecordID, string UserName, string Password)
+        public string CSDeleteProductionLine(long RecordID, string UserName, string Password)
         {
             return MivaLioServiceEngine.CSEDeleteProductionLine(RecordID);
         }
 
         [OperationContract]
-        string CSCreateProductionLine(decimal CustomerID, string OrderNumber, string Customer, string Reference, string Item,
+        public string CSCreateProductionLine(decimal CustomerID, string OrderNumber, string Customer, string Reference, string Item,
             decimal Quantity, decimal LengthFeet, decimal LengthInch, decimal Length, string Unit, string Description, string Color, 
             decimal Weight, decimal SalesRepID, string SalesRep, decimal ProductionEmployee, string ProductionEmployeeName,
             string Status, decimal LengthUsed, decimal LengthDiscarded, decimal MachineID, string MachineName, decimal OrderLine,
@@ -1186,7 +1186,7 @@ namespace QuanoVia
         }
 
         [OperationContract]
-        string CSUpdateProductionLine(decimal RecordID, 
+        public string CSUpdateProductionLine(decimal RecordID, 
             decimal Quantity, decimal LengthFeet, decimal LengthInch, decimal Length,  
             decimal Weight,  decimal ProductionEmployee, string ProductionEmployeeName, string Status,
             decimal LengthUsed, decimal LengthDiscarded, decimal MachineID, string MachineName,
