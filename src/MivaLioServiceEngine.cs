@@ -501,7 +501,7 @@ namespace QuanoVia
                                 productionRecord.LengthUsed = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_USED");
                                 productionRecord.LengthDiscarded = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_DISCARDED");
                                 productionRecord.RecDate = ServiceEngineCommon.DbFieldValueDateTime(productionRow, "RECDATE");
-                                productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINID");
+                                productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINEID");
                                 productionRecord.OrderLine = ServiceEngineCommon.DbFieldValueInt32(productionRow, "ORDERLINE");
                                 productionRecord.TestRunOK = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_OK");
                                 productionRecord.TestRunFail = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_FAIL");
@@ -584,7 +584,7 @@ namespace QuanoVia
                             productionRecord.LengthUsed = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_USED");
                             productionRecord.LengthDiscarded = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_DISCARDED");
                             productionRecord.RecDate = ServiceEngineCommon.DbFieldValueDateTime(productionRow, "RECDATE");
-                            productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINID");
+                            productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINEID");
                             productionRecord.OrderLine = ServiceEngineCommon.DbFieldValueInt32(productionRow, "ORDERLINE");
                             productionRecord.TestRunOK = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_OK");
                             productionRecord.TestRunFail = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_FAIL");
@@ -703,7 +703,6 @@ namespace QuanoVia
                         orderRecord.CustomerID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "CUSTOMERID");
                         orderRecord.OrderNumber = ServiceEngineCommon.DbFieldValueString(orderRow, "ORDERNUMBER");
                         orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "ODERDATE");
-                        orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                         orderRecord.ShipDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "SHIPDATE");
                         orderRecord.ValidUntil = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "VALIDUNTIL");
                         orderRecord.EmployeeID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "EMPLOYEEID");
@@ -744,7 +743,7 @@ namespace QuanoVia
                                 productionRecord.LengthUsed = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_USED");
                                 productionRecord.LengthDiscarded = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_DISCARDED");
                                 productionRecord.RecDate = ServiceEngineCommon.DbFieldValueDateTime(productionRow, "RECDATE");
-                                productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINID");
+                                productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINEID");
                                 productionRecord.OrderLine = ServiceEngineCommon.DbFieldValueInt32(productionRow, "ORDERLINE");
                                 productionRecord.TestRunOK = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_OK");
                                 productionRecord.TestRunFail = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_FAIL");
@@ -796,7 +795,6 @@ namespace QuanoVia
                     orderRecord.CustomerID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "CUSTOMERID");
                     orderRecord.OrderNumber = ServiceEngineCommon.DbFieldValueString(orderRow, "ORDERNUMBER");
                     orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "ODERDATE");
-                    orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                     orderRecord.ShipDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "SHIPDATE");
                     orderRecord.ValidUntil = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "VALIDUNTIL");
                     orderRecord.EmployeeID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "EMPLOYEEID");
@@ -838,7 +836,7 @@ namespace QuanoVia
                             productionRecord.LengthUsed = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_USED");
                             productionRecord.LengthDiscarded = ServiceEngineCommon.DbFieldValueDouble(productionRow, "LENGTH_DISCARDED");
                             productionRecord.RecDate = ServiceEngineCommon.DbFieldValueDateTime(productionRow, "RECDATE");
-                            productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINID");
+                            productionRecord.MachineID = ServiceEngineCommon.DbFieldValueInt64(productionRow, "MACHINEID");
                             productionRecord.OrderLine = ServiceEngineCommon.DbFieldValueInt32(productionRow, "ORDERLINE");
                             productionRecord.TestRunOK = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_OK");
                             productionRecord.TestRunFail = ServiceEngineCommon.DbFieldValueInt32(productionRow, "TESTRUN_FAIL");
