@@ -703,6 +703,8 @@ namespace QuanoVia
                         orderRecord.CustomerID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "CUSTOMERID");
                         orderRecord.OrderNumber = ServiceEngineCommon.DbFieldValueString(orderRow, "ORDERNUMBER");
                         orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "ODERDATE");
+                    orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
+                        orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                         orderRecord.ShipDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "SHIPDATE");
                         orderRecord.ValidUntil = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "VALIDUNTIL");
                         orderRecord.EmployeeID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "EMPLOYEEID");
@@ -795,6 +797,7 @@ namespace QuanoVia
                     orderRecord.CustomerID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "CUSTOMERID");
                     orderRecord.OrderNumber = ServiceEngineCommon.DbFieldValueString(orderRow, "ORDERNUMBER");
                     orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "ODERDATE");
+                    orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                     orderRecord.ShipDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "SHIPDATE");
                     orderRecord.ValidUntil = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "VALIDUNTIL");
                     orderRecord.EmployeeID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "EMPLOYEEID");

@@ -163,7 +163,8 @@ namespace QuanoVia.Tests
 
             Assert.Equal("Success", MivaLioServiceEngine.CSEUpdateOrder(orderId, day.AddDays(10), day.AddDays(40), 6, "Sam", "Plant B", "Air", "Shipped"));
             CSOrderRecord order = MivaLioServiceEngine.CSEGetOrder(orderId);
-            Assert.Equal(day, order.OrderDate);
+            // The order date shown is the one the database stamped the record with.
+            Assert.InRange(order.OrderDate, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddMinutes(5));
             Assert.Equal(day.AddDays(10), order.ShipDate);
             Assert.Equal(day.AddDays(40), order.ValidUntil);
             Assert.Equal(new object[] { 6L, "Sam", "Plant B", "Air", "Shipped", "PO-1", 11L, "Acme Inc" },

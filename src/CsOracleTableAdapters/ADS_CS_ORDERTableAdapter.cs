@@ -87,6 +87,7 @@ namespace QuanoVia.CsOracleTableAdapters {
             tableMapping.ColumnMappings.Add("CUSTOMERID", "CUSTOMERID");
             tableMapping.ColumnMappings.Add("ORDERNUMBER", "ORDERNUMBER");
             tableMapping.ColumnMappings.Add("ODERDATE", "ODERDATE");
+            tableMapping.ColumnMappings.Add("RECDATE", "RECDATE");
             tableMapping.ColumnMappings.Add("SHIPDATE", "SHIPDATE");
             tableMapping.ColumnMappings.Add("VALIDUNTIL", "VALIDUNTIL");
             tableMapping.ColumnMappings.Add("EMPLOYEEID", "EMPLOYEEID");
@@ -115,7 +116,7 @@ namespace QuanoVia.CsOracleTableAdapters {
             global::Oracle.ManagedDataAccess.Client.OracleParameter param = null;
             this._commandCollection[0] = new global::Oracle.ManagedDataAccess.Client.OracleCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT ORDERID, CUSTOMERID, ORDERNUMBER, ODERDATE, SHIPDATE, VALIDUNTIL, EMPLOYEEID, SALESPERSON, CUST_PO, SHIPFROM, SHIPVIA, CUSTOMERNUMBER, CUSTOMER, CUSTOMERNAME, STATUS
+            this._commandCollection[0].CommandText = @"SELECT ORDERID, CUSTOMERID, ORDERNUMBER, ODERDATE, RECDATE, SHIPDATE, VALIDUNTIL, EMPLOYEEID, SALESPERSON, CUST_PO, SHIPFROM, SHIPVIA, CUSTOMERNUMBER, CUSTOMER, CUSTOMERNAME, STATUS
 FROM TSP.ADS_CS_ORDER
 WHERE (CUSTOMERID = :CustomerID)
 ORDER BY ORDERID DESC";
@@ -128,7 +129,7 @@ ORDER BY ORDERID DESC";
             this._commandCollection[0].Parameters.Add(param);
             this._commandCollection[1] = new global::Oracle.ManagedDataAccess.Client.OracleCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = @"SELECT ORDERID, CUSTOMERID, ORDERNUMBER, ODERDATE, SHIPDATE, VALIDUNTIL, EMPLOYEEID, SALESPERSON, CUST_PO, SHIPFROM, SHIPVIA, CUSTOMERNUMBER, CUSTOMER, CUSTOMERNAME, STATUS
+            this._commandCollection[1].CommandText = @"SELECT ORDERID, CUSTOMERID, ORDERNUMBER, ODERDATE, RECDATE, SHIPDATE, VALIDUNTIL, EMPLOYEEID, SALESPERSON, CUST_PO, SHIPFROM, SHIPVIA, CUSTOMERNUMBER, CUSTOMER, CUSTOMERNAME, STATUS
 FROM TSP.ADS_CS_ORDER
 WHERE (ORDERID = :OrderID)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;

@@ -15,6 +15,8 @@ namespace QuanoVia {
             
             private global::System.Data.DataColumn columnODERDATE;
             
+            private global::System.Data.DataColumn columnRECDATE;
+            
             private global::System.Data.DataColumn columnSHIPDATE;
             
             private global::System.Data.DataColumn columnVALIDUNTIL;
@@ -58,6 +60,7 @@ namespace QuanoVia {
                 this.columnCUSTOMERID = base.Columns["CUSTOMERID"];
                 this.columnORDERNUMBER = base.Columns["ORDERNUMBER"];
                 this.columnODERDATE = base.Columns["ODERDATE"];
+                this.columnRECDATE = base.Columns["RECDATE"];
                 this.columnSHIPDATE = base.Columns["SHIPDATE"];
                 this.columnVALIDUNTIL = base.Columns["VALIDUNTIL"];
                 this.columnEMPLOYEEID = base.Columns["EMPLOYEEID"];
@@ -81,6 +84,8 @@ namespace QuanoVia {
                 base.Columns.Add(this.columnORDERNUMBER);
                 this.columnODERDATE = new global::System.Data.DataColumn("ODERDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnODERDATE);
+                this.columnRECDATE = new global::System.Data.DataColumn("RECDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRECDATE);
                 this.columnSHIPDATE = new global::System.Data.DataColumn("SHIPDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSHIPDATE);
                 this.columnVALIDUNTIL = new global::System.Data.DataColumn("VALIDUNTIL", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
