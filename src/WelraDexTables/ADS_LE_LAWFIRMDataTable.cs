@@ -7,6 +7,20 @@ namespace QuanoVia {
         [global::System.Serializable()]
         public partial class ADS_LE_LAWFIRMDataTable : global::System.Data.DataTable {
             
+            private global::System.Data.DataColumn columnFIRMID;
+            
+            private global::System.Data.DataColumn columnNAME;
+            
+            private global::System.Data.DataColumn columnADDRESS;
+            
+            private global::System.Data.DataColumn columnEMAIL;
+            
+            private global::System.Data.DataColumn columnPHONE;
+            
+            private global::System.Data.DataColumn columnNOTES;
+            
+            private global::System.Data.DataColumn columnCUSTOMERID;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ADS_LE_LAWFIRMDataTable() {
                 this.TableName = "ADS_LE_LAWFIRM";
@@ -16,11 +30,39 @@ namespace QuanoVia {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CUSTOMERIDColumn {
+                get {
+                    return this.columnCUSTOMERID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnFIRMID = base.Columns["FIRMID"];
+                this.columnNAME = base.Columns["NAME"];
+                this.columnADDRESS = base.Columns["ADDRESS"];
+                this.columnEMAIL = base.Columns["EMAIL"];
+                this.columnPHONE = base.Columns["PHONE"];
+                this.columnNOTES = base.Columns["NOTES"];
+                this.columnCUSTOMERID = base.Columns["CUSTOMERID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnFIRMID = new global::System.Data.DataColumn("FIRMID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRMID);
+                this.columnNAME = new global::System.Data.DataColumn("NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNAME);
+                this.columnADDRESS = new global::System.Data.DataColumn("ADDRESS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnADDRESS);
+                this.columnEMAIL = new global::System.Data.DataColumn("EMAIL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMAIL);
+                this.columnPHONE = new global::System.Data.DataColumn("PHONE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPHONE);
+                this.columnNOTES = new global::System.Data.DataColumn("NOTES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTES);
+                this.columnCUSTOMERID = new global::System.Data.DataColumn("CUSTOMERID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUSTOMERID);
             }
         }
     }
