@@ -1,4 +1,4 @@
--- Fuel-card purchases: customer time zones, US states, the purchase key
+-- Fuel-card purchases: customer time zones and US states
 
 CREATE TABLE IF NOT EXISTS "TSP"."ADS_EDL_CUSTOMER" (
   "CUSTOMERID" BIGINT,
@@ -64,7 +64,3 @@ INSERT IGNORE INTO "TSP"."US_STATES" ("US_STATEID", "CODE", "NAME") VALUES
   (49, 'WV', 'West Virginia'),
   (50, 'WI', 'Wisconsin'),
   (51, 'WY', 'Wyoming');
-
--- RECORDID is the purchase's key (the adapter deletes and updates by it): a second insert of
--- the same RecordId is refused.
-ALTER TABLE "TSP"."ADS_FUELPURCHASE" ADD UNIQUE INDEX IF NOT EXISTS "ADS_FUELPURCHASE_RECORDID" ("RECORDID");

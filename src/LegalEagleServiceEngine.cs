@@ -932,7 +932,7 @@ namespace QuanoVia
                         rmRec = new LReminderRecord();
                         rmRec.RecID = (long)ServiceEngineCommon.DbFieldValueDecimal(dr, "RECID");
                         rmRec.CustomerID = ServiceEngineCommon.DbFieldValueInt64(dr, "CUSTOMERID");
-                        rmRec.CaseID = ServiceEngineCommon.DbFieldValueInt64(dr, "CASEID");
+                        rmRec.CaseID = ServiceEngineCommon.DbFieldValueInt64(dr, "CUSTOID");
                         rmRec.Action = ServiceEngineCommon.DbFieldValueString(dr, "ACTION");
                         rmRec.Description = ServiceEngineCommon.DbFieldValueString(dr, "DESCRIPTION");
                         DateTime rmDt = ServiceEngineCommon.DbFieldValueDateTime(dr, "REMINDERDATE");
@@ -971,7 +971,7 @@ namespace QuanoVia
                     DataRow dr = dt.Rows[0];
                     rmRec.RecID = (long)ServiceEngineCommon.DbFieldValueDecimal(dr, "RECID");
                     rmRec.CustomerID = ServiceEngineCommon.DbFieldValueInt64(dr, "CUSTOMERID");
-                    rmRec.CaseID = ServiceEngineCommon.DbFieldValueInt64(dr, "CASEID");
+                    rmRec.CaseID = ServiceEngineCommon.DbFieldValueInt64(dr, "CUSTOID");
                     rmRec.Action = ServiceEngineCommon.DbFieldValueString(dr, "ACTION");
                     rmRec.Description = ServiceEngineCommon.DbFieldValueString(dr, "DESCRIPTION");
                     DateTime rmDt = ServiceEngineCommon.DbFieldValueDateTime(dr, "REMINDERDATE");

@@ -85,7 +85,7 @@ namespace QuanoVia.WelraDexTableAdapters {
             tableMapping.DataSetTable = "ADS_LE_REMINDER";
             tableMapping.ColumnMappings.Add("RECID", "RECID");
             tableMapping.ColumnMappings.Add("USERID", "USERID");
-            tableMapping.ColumnMappings.Add("CASEID", "CASEID");
+            tableMapping.ColumnMappings.Add("CUSTOID", "CUSTOID");
             tableMapping.ColumnMappings.Add("ACTION", "ACTION");
             tableMapping.ColumnMappings.Add("DESCRIPTION", "DESCRIPTION");
             tableMapping.ColumnMappings.Add("REMINDERDATE", "REMINDERDATE");
@@ -110,7 +110,7 @@ namespace QuanoVia.WelraDexTableAdapters {
             global::Oracle.ManagedDataAccess.Client.OracleParameter param = null;
             this._commandCollection[0] = new global::Oracle.ManagedDataAccess.Client.OracleCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT RECID, USERID, CASEID, ACTION, DESCRIPTION, REMINDERDATE, STATUS, CONFIRMDATE, CUSTOMERID, RECDATE FROM TSP.ADS_LE_REMINDER WHERE (RECID = :RecID)";
+            this._commandCollection[0].CommandText = @"SELECT RECID, USERID, CUSTOID, ACTION, DESCRIPTION, REMINDERDATE, STATUS, CONFIRMDATE, CUSTOMERID, RECDATE FROM TSP.ADS_LE_REMINDER WHERE (RECID = :RecID)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             param = new global::Oracle.ManagedDataAccess.Client.OracleParameter();
             param.ParameterName = ":RecID";
@@ -120,7 +120,7 @@ namespace QuanoVia.WelraDexTableAdapters {
             this._commandCollection[0].Parameters.Add(param);
             this._commandCollection[1] = new global::Oracle.ManagedDataAccess.Client.OracleCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = @"SELECT RECID, USERID, CASEID, ACTION, DESCRIPTION, REMINDERDATE, STATUS, CONFIRMDATE, CUSTOMERID, RECDATE FROM TSP.ADS_LE_REMINDER WHERE (CUSTOMERID = :CustomerID) ORDER BY REMINDERDATE";
+            this._commandCollection[1].CommandText = @"SELECT RECID, USERID, CUSTOID, ACTION, DESCRIPTION, REMINDERDATE, STATUS, CONFIRMDATE, CUSTOMERID, RECDATE FROM TSP.ADS_LE_REMINDER WHERE (CUSTOMERID = :CustomerID) ORDER BY REMINDERDATE";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             param = new global::Oracle.ManagedDataAccess.Client.OracleParameter();
             param.ParameterName = ":CustomerID";
@@ -131,7 +131,7 @@ namespace QuanoVia.WelraDexTableAdapters {
             this._commandCollection[2] = new global::Oracle.ManagedDataAccess.Client.OracleCommand();
             this._commandCollection[2].Connection = this.Connection;
             this._commandCollection[2].CommandText = @"INSERT INTO TSP.ADS_LE_REMINDER
-(USERID, CASEID, ACTION, DESCRIPTION, REMINDERDATE, STATUS, CONFIRMDATE, CUSTOMERID)
+(USERID, CUSTOID, ACTION, DESCRIPTION, REMINDERDATE, STATUS, CONFIRMDATE, CUSTOMERID)
 VALUES (:USERID, :CASEID, :ACTION, :DESCRIPTION, :REMINDERDATE, :STATUS, :CONFIRMDATE, :CUSTOMERID)";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             param = new global::Oracle.ManagedDataAccess.Client.OracleParameter();
@@ -144,7 +144,7 @@ VALUES (:USERID, :CASEID, :ACTION, :DESCRIPTION, :REMINDERDATE, :STATUS, :CONFIR
             param.ParameterName = ":CASEID";
             param.OracleDbTypeEx = global::Oracle.ManagedDataAccess.Client.OracleDbType.Decimal;
             param.IsNullable = true;
-            param.SourceColumn = "CASEID";
+            param.SourceColumn = "CUSTOID";
             this._commandCollection[2].Parameters.Add(param);
             param = new global::Oracle.ManagedDataAccess.Client.OracleParameter();
             param.ParameterName = ":ACTION";

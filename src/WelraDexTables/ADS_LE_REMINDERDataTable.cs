@@ -11,7 +11,7 @@ namespace QuanoVia {
             
             private global::System.Data.DataColumn columnUSERID;
             
-            private global::System.Data.DataColumn columnCASEID;
+            private global::System.Data.DataColumn columnCUSTOID;
             
             private global::System.Data.DataColumn columnACTION;
             
@@ -46,7 +46,7 @@ namespace QuanoVia {
             internal void InitVars() {
                 this.columnRECID = base.Columns["RECID"];
                 this.columnUSERID = base.Columns["USERID"];
-                this.columnCASEID = base.Columns["CASEID"];
+                this.columnCUSTOID = base.Columns["CUSTOID"];
                 this.columnACTION = base.Columns["ACTION"];
                 this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
                 this.columnREMINDERDATE = base.Columns["REMINDERDATE"];
@@ -62,8 +62,8 @@ namespace QuanoVia {
                 base.Columns.Add(this.columnRECID);
                 this.columnUSERID = new global::System.Data.DataColumn("USERID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUSERID);
-                this.columnCASEID = new global::System.Data.DataColumn("CASEID", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCASEID);
+                this.columnCUSTOID = new global::System.Data.DataColumn("CUSTOID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUSTOID);
                 this.columnACTION = new global::System.Data.DataColumn("ACTION", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnACTION);
                 this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
