@@ -7,6 +7,12 @@ namespace QuanoVia {
         [global::System.Serializable()]
         public partial class ADS_TMON_USER_ROLEDataTable : global::System.Data.DataTable {
             
+            private global::System.Data.DataColumn columnRECID;
+            
+            private global::System.Data.DataColumn columnUSERID;
+            
+            private global::System.Data.DataColumn columnROLE;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ADS_TMON_USER_ROLEDataTable() {
                 this.TableName = "ADS_TMON_USER_ROLE";
@@ -17,10 +23,19 @@ namespace QuanoVia {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnRECID = base.Columns["RECID"];
+                this.columnUSERID = base.Columns["USERID"];
+                this.columnROLE = base.Columns["ROLE"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnRECID = new global::System.Data.DataColumn("RECID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRECID);
+                this.columnUSERID = new global::System.Data.DataColumn("USERID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUSERID);
+                this.columnROLE = new global::System.Data.DataColumn("ROLE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnROLE);
             }
         }
     }
