@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace QuanoVia
+{
+    public class TSiteSensorStatusCalculationRecord
+    {
+        public long SensorNumber { get; set; }
+        public List<TValueRecord> ValueList { get; set; }
+    }
+}
