@@ -1,25 +1,14 @@
 /*
- * A monitoring user as user administration lists it, with roles, alarm groups and sites.
+ * A monitoring user as user administration lists it: the sign-in fields plus password,
+ * alarm groups and sites.
  */
 using System.Collections.Generic;
 
 namespace QuanoVia
 {
-    public class TUserRecord3
+    public class TUserRecord3 : TUserRecord2
     {
-        public long UserID { get; set; }
-        public string UserName { get; set; }
         public string Password { get; set; }
-        public string Name { get; set; }
-        public long CustomerID { get; set; }
-        public string CompanyName { get; set; }
-        public string Description { get; set; }
-        public string Enabled { get; set; }
-        public string Email { get; set; }
-        public string Phone { get; set; }
-        public string TimeZone { get; set; }
-        public string Role { get; set; }
-        public List<TRoleRecord> RoleList { get; set; }
         public List<TAlarmGroupUserRecord> AlarmGroupList { get; set; }
         public List<TUserSiteRecord> SiteList { get; set; }
     }

@@ -1,15 +1,10 @@
 /*
- * One site in a listed user's site list, with the user's role there.
+ * One site in a listed user's site list: the same fields as a site access record.
  */
 
 namespace QuanoVia
 {
-    public class TUserSiteRecord
+    public class TUserSiteRecord : TSiteUserAccessRecord
     {
-        public long RecordID { get; set; }
-        public long UserID { get; set; }
-        public long SiteID { get; set; }
-        public string SiteName { get; set; }
-        public string Role { get; set; }
     }
 }
