@@ -11,6 +11,8 @@ namespace QuanoVia {
             
             private global::System.Data.DataColumn columnSITEID;
             
+            private global::System.Data.DataColumn columnLOGDATE;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ADS_TMON_LOGDataTable() {
                 this.TableName = "ADS_TMON_LOG";
@@ -37,14 +39,17 @@ namespace QuanoVia {
             internal void InitVars() {
                 this.columnLOGID = base.Columns["LOGID"];
                 this.columnSITEID = base.Columns["SITEID"];
+                this.columnLOGDATE = base.Columns["LOGDATE"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnLOGID = new global::System.Data.DataColumn("LOGID", typeof(long), null, global::System.Data.MappingType.Element);
+                this.columnLOGID = new global::System.Data.DataColumn("LOGID", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLOGID);
                 this.columnSITEID = new global::System.Data.DataColumn("SITEID", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSITEID);
+                this.columnLOGDATE = new global::System.Data.DataColumn("LOGDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOGDATE);
             }
         }
     }

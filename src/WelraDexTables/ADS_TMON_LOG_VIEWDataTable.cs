@@ -7,6 +7,16 @@ namespace QuanoVia {
         [global::System.Serializable()]
         public partial class ADS_TMON_LOG_VIEWDataTable : global::System.Data.DataTable {
             
+            private global::System.Data.DataColumn columnLOGID;
+            
+            private global::System.Data.DataColumn columnSITEID;
+            
+            private global::System.Data.DataColumn columnLOGDATE;
+            
+            private global::System.Data.DataColumn columnSENSOR;
+            
+            private global::System.Data.DataColumn columnVALUE;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ADS_TMON_LOG_VIEWDataTable() {
                 this.TableName = "ADS_TMON_LOG_VIEW";
@@ -16,11 +26,40 @@ namespace QuanoVia {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOGIDColumn {
+                get {
+                    return this.columnLOGID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SITEIDColumn {
+                get {
+                    return this.columnSITEID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnLOGID = base.Columns["LOGID"];
+                this.columnSITEID = base.Columns["SITEID"];
+                this.columnLOGDATE = base.Columns["LOGDATE"];
+                this.columnSENSOR = base.Columns["SENSOR"];
+                this.columnVALUE = base.Columns["VALUE"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnLOGID = new global::System.Data.DataColumn("LOGID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOGID);
+                this.columnSITEID = new global::System.Data.DataColumn("SITEID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSITEID);
+                this.columnLOGDATE = new global::System.Data.DataColumn("LOGDATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOGDATE);
+                this.columnSENSOR = new global::System.Data.DataColumn("SENSOR", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSENSOR);
+                this.columnVALUE = new global::System.Data.DataColumn("VALUE", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVALUE);
             }
         }
     }
