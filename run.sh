@@ -8,6 +8,7 @@ RUN="$ROOT/.run"
 DB_PORT=3306
 WEB_PORT=8080
 FCGI_PORT=9000
+HOLOGRAM_PORT=8090
 export MONO_IOMAP=all
 mkdir -p "$RUN"
 
@@ -17,6 +18,7 @@ install_missing() {
     command -v fastcgi-mono-server4 >/dev/null || need+=(mono-fastcgi-server4)
     command -v nginx >/dev/null || need+=(nginx-light)
     command -v mariadbd >/dev/null || need+=(mariadb-server)
+    command -v python3 >/dev/null || need+=(python3)
     if [ ${#need[@]} -gt 0 ]; then
         apt-get update -qq
         DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
@@ -53,6 +55,21 @@ start_db() {
     for f in "$ROOT"/db/*.sql; do sql --init-command="SET SESSION sql_mode = CONCAT(@@sql_mode, ',ANSI_QUOTES')" < "$f"; done
 }
 
+# Stand-in for the Hologram device API (stubs/hologram/), read by TMonServiceEngine through Web.config.
+start_hologram() {
+    if (exec 3<>/dev/tcp/127.0.0.1/$HOLOGRAM_PORT) 2>/dev/null; then
+        echo "Hologram stand-in: already running"
+        return
+    fi
+    python3 "$ROOT/stubs/hologram/hologram.py" $HOLOGRAM_PORT &
+    PIDS+=($!)
+    for _ in $(seq 20); do
+        (exec 3<>/dev/tcp/127.0.0.1/$HOLOGRAM_PORT) 2>/dev/null && break
+        sleep 0.5
+    done
+    echo "Hologram stand-in: started on 127.0.0.1:$HOLOGRAM_PORT"
+}
+
 build() {
     dotnet build "$ROOT/src/QuanoVia.csproj" -nologo -v q
 }
@@ -61,11 +78,13 @@ case "${1:-}" in
     test)
         install_missing
         start_db
+        start_hologram
         dotnet test "$ROOT/tests/QuanoVia.Tests.csproj" -nologo
         ;;
     start)
         install_missing
         start_db
+        start_hologram
         build
         sed -e "s|@ROOT@|$ROOT|g" -e "s|@RUN@|$RUN|g" -e "s|@PORT@|$WEB_PORT|g" -e "s|@FCGI@|$FCGI_PORT|g" "$ROOT/nginx.conf" > "$RUN/nginx.conf"
         fastcgi-mono-server4 /applications=/:"$ROOT/src" /socket=tcp:127.0.0.1:$FCGI_PORT /printlog=false &

@@ -1135,7 +1135,7 @@ namespace QuanoVia
             try
             {
                 DeviceList deviceList = new DeviceList();
-                Uri requestUri = new Uri("https://dashboard.hologram.io/api/1/devices?tagname=" + Uri.EscapeDataString(Tag ?? string.Empty));
+                Uri requestUri = new Uri(System.Configuration.ConfigurationManager.AppSettings["HologramApiBaseAddress"] + "devices?tagname=" + Uri.EscapeDataString(Tag ?? string.Empty));
 
                 HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, requestUri);
                 string authInfo = "apikey:" + apiKey;
@@ -2526,7 +2526,7 @@ namespace QuanoVia
             {
 
 
-                Uri requestUri = new Uri("https://dashboard.hologram.io/api/1/devices/messages?apikey=" + apiKey);
+                Uri requestUri = new Uri(System.Configuration.ConfigurationManager.AppSettings["HologramApiBaseAddress"] + "devices/messages?apikey=" + apiKey);
 
                 debugCode = 1;
                 message_object dynamicJson;
