@@ -44,6 +44,12 @@ namespace Oracle.ManagedDataAccess.Client
 
         public override void Close() { Inner.Close(); }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Inner.Dispose();
+            base.Dispose(disposing);
+        }
+
         public override void ChangeDatabase(string databaseName) { Inner.ChangeDatabase(databaseName); }
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
