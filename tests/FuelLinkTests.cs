@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Linq;
-using Oracle.ManagedDataAccess.Client;
 using QuanoVia.WelraDexTableAdapters;
 using Xunit;
 
@@ -22,11 +20,11 @@ namespace QuanoVia.Tests
 
             public Fleet()
             {
-                Sql("INSERT INTO TSP.CUSTOMER (CUSTOMERID, \"NAME\") VALUES (:Id, :Name)", CustomerID, "Fleet " + CustomerID);
-                Sql("INSERT INTO TSP.ADS_EDL_CUSTOMER (CUSTOMERID, DEFAULT_TIMEZONE) VALUES (:Id, :Zone)", CustomerID, "America/Chicago");
-                Sql("INSERT INTO TSP.TSUSER (CUSTOMERID, CUSTOMERNUMBER, LOGIN, \"PASSWORD\") VALUES (:Id, :Num, :Login, :Pw)", CustomerID, CustomerID, "fuel" + CustomerID, "secret");
+                TestDb.Execute("INSERT INTO TSP.CUSTOMER (CUSTOMERID, \"NAME\") VALUES (:Id, :Name)", CustomerID, "Fleet " + CustomerID);
+                TestDb.Execute("INSERT INTO TSP.ADS_EDL_CUSTOMER (CUSTOMERID, DEFAULT_TIMEZONE) VALUES (:Id, :Zone)", CustomerID, "America/Chicago");
+                TestDb.Execute("INSERT INTO TSP.TSUSER (CUSTOMERID, CUSTOMERNUMBER, LOGIN, \"PASSWORD\") VALUES (:Id, :Num, :Login, :Pw)", CustomerID, CustomerID, "fuel" + CustomerID, "secret");
                 for (int i = 0; i < 2; i++)
-                    Sql("INSERT INTO TSP.MOBILE (MOBILEID, LOCALID, GLOBALID, CUSTOMERID) VALUES (:Id, :Local, :Global, :Customer)", MobileIDs[i], "L" + i, GlobalID(i), CustomerID);
+                    TestDb.Execute("INSERT INTO TSP.MOBILE (MOBILEID, LOCALID, GLOBALID, CUSTOMERID) VALUES (:Id, :Local, :Global, :Customer)", MobileIDs[i], "L" + i, GlobalID(i), CustomerID);
             }
 
             public string GlobalID(int vehicle) { return CustomerID + "-" + "AB"[vehicle]; }
@@ -35,17 +33,6 @@ namespace QuanoVia.Tests
             {
                 return FuelLinkServiceEngine.TSEFuelPurchaseRecord(CustomerID.ToString(), "fuel" + CustomerID, password, GlobalID(vehicle), recordId,
                     date, "Station", "tulsa", state, "Account", "A-1", "1234", quantity, "3.60", "3.50", "0.10", price);
-            }
-        }
-
-        private static void Sql(string text, params object[] values)
-        {
-            using (var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString))
-            {
-                var cmd = new OracleCommand { Connection = conn, CommandText = text };
-                foreach (object v in values) cmd.Parameters.Add(new OracleParameter { Value = v });
-                conn.Open();
-                cmd.ExecuteNonQuery();
             }
         }
 

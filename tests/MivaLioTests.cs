@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Linq;
-using Oracle.ManagedDataAccess.Client;
 using Xunit;
 
 namespace QuanoVia.Tests
@@ -12,15 +10,7 @@ namespace QuanoVia.Tests
         // Users have no adapter write (they are made outside the service), so the test adds them.
         private static void AddUser(long customer, string userName, string password, string name)
         {
-            using (var connection = new OracleConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString))
-            using (var command = new OracleCommand { Connection = connection })
-            {
-                command.CommandText = "INSERT INTO TSP.ADS_CS_USER (USERNAME, PASSWORD, \"NAME\", CUSTOMERID, TIMEZONE) VALUES (:U, :P, :N, :C, :T)";
-                foreach (object value in new object[] { userName, password, name, customer, "America/Chicago" })
-                    command.Parameters.Add(new OracleParameter { Value = value });
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
+            TestDb.Insert("ADS_CS_USER", "USERNAME, PASSWORD, \"NAME\", CUSTOMERID, TIMEZONE", userName, password, name, customer, "America/Chicago");
         }
 
         private static string AddLine(long customer, string orderNumber, long machineId, int line, double quantity)

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Net.Http;
-using Oracle.ManagedDataAccess.Client;
 using QuanoVia.WelraDexTableAdapters;
 using Xunit;
 
@@ -14,42 +12,29 @@ namespace QuanoVia.Tests
     // MariaDB and the Hologram stand-in (stubs/hologram, devices 1001-1003 tagged CRC).
     public class TMonTests
     {
-        // Runs one statement, its values bound by position; gives back the id an INSERT got.
-        static long Sql(string sql, params object[] values)
-        {
-            using (var c = new OracleConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString))
-            {
-                c.Open();
-                var cmd = new OracleCommand { Connection = c, CommandText = sql };
-                foreach (object v in values) cmd.Parameters.Add(new OracleParameter { Value = v });
-                cmd.ExecuteNonQuery();
-                return Convert.ToInt64(new OracleCommand { Connection = c, CommandText = "SELECT LAST_INSERT_ID()" }.ExecuteScalar());
-            }
-        }
-
         static long Site(long customer, string name, string device = null, long type = 1)
         {
-            return Sql("INSERT INTO TSP.ADS_TMON_SITE (CUSTOMERID, NAME, SITE_TYPE, PICTURE_LAYOUT, DEVICEID, TIMEZONE) VALUES (:C, :N, :T, :P, :D, 'America/Chicago')",
+            return TestDb.Execute("INSERT INTO TSP.ADS_TMON_SITE (CUSTOMERID, NAME, SITE_TYPE, PICTURE_LAYOUT, DEVICEID, TIMEZONE) VALUES (:C, :N, :T, :P, :D, 'America/Chicago')",
                 customer, name, type, name + ".png", device);
         }
 
         static long SiteSensor(long site, long number, string name, string description)
         {
-            return Sql("INSERT INTO TSP.ADS_TMON_SITE_SENSOR (SITEID, SENSOR_NUMBER, SENSOR_SERIAL_NUMBER, SENSOR_NAME, SENSOR_TYPE, SENSOR_LEG, SENSOR_OFFSET, SENSOR_SCALE, SENSOR_DESCRIPTION, XP, YP) " +
+            return TestDb.Execute("INSERT INTO TSP.ADS_TMON_SITE_SENSOR (SITEID, SENSOR_NUMBER, SENSOR_SERIAL_NUMBER, SENSOR_NAME, SENSOR_TYPE, SENSOR_LEG, SENSOR_OFFSET, SENSOR_SCALE, SENSOR_DESCRIPTION, XP, YP) " +
                 "VALUES (:S, :N, :SN, :NAME, 1, :LEG, 0, 1, :D, 10.5, 20.5)", site, number, "SN" + site + "-" + number, name, (int)number + 1, description);
         }
 
         // A site's log at the given UTC time with one value (°C) per sensor number 0, 1, ...
         static void Log(long site, DateTime utc, params double[] values)
         {
-            long log = Sql("INSERT INTO TSP.ADS_TMON_LOG (SITEID, LOGDATE) VALUES (:S, :D)", site, utc);
+            long log = TestDb.Execute("INSERT INTO TSP.ADS_TMON_LOG (SITEID, LOGDATE) VALUES (:S, :D)", site, utc);
             for (int i = 0; i < values.Length; i++)
-                Sql("INSERT INTO TSP.ADS_TMON_LOG_REC (LOGID, SENSOR, \"VALUE\") VALUES (:L, :S, :V)", log, (long)i, values[i]);
+                TestDb.Execute("INSERT INTO TSP.ADS_TMON_LOG_REC (LOGID, SENSOR, \"VALUE\") VALUES (:L, :S, :V)", log, (long)i, values[i]);
         }
 
         static string Sensor(long customer, string serial, string romCode, int type)
         {
-            Sql("INSERT INTO TSP.ADS_TMON_SENSOR (CUSTOMERID, SENSOR_SERIAL_NUMBER, SENSOR_ROMCODE, SENSOR_TYPE) VALUES (:C, :S, :R, :T)", customer, serial, romCode, type);
+            TestDb.Execute("INSERT INTO TSP.ADS_TMON_SENSOR (CUSTOMERID, SENSOR_SERIAL_NUMBER, SENSOR_ROMCODE, SENSOR_TYPE) VALUES (:C, :S, :R, :T)", customer, serial, romCode, type);
             return serial;
         }
 
@@ -215,13 +200,7 @@ namespace QuanoVia.Tests
             Assert.Equal("2 Sensor Sent", TMonServiceEngine.TSESendSensor(site, 1));
             Assert.Equal("Sensor Not Found", TMonServiceEngine.TSESendSensor(site, 7));
             Assert.Equal("No Sensors Found", TMonServiceEngine.TSESendAllSensor(empty));
-            DataTable outbox = new DataTable();
-            using (var c = new OracleConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString))
-            {
-                var cmd = new OracleCommand { Connection = c, CommandText = "SELECT MESSAGE, STATUS FROM TSP.ADS_TMON_OUTBOX WHERE SITEID = :S ORDER BY OUTBOXID" };
-                cmd.Parameters.Add(new OracleParameter { Value = site });
-                new OracleDataAdapter { SelectCommand = cmd }.Fill(outbox);
-            }
+            DataTable outbox = TestDb.Query("SELECT MESSAGE, STATUS FROM TSP.ADS_TMON_OUTBOX WHERE SITEID = :S ORDER BY OUTBOXID", site);
             Assert.Equal(new[] { @"<ADS><SET><3><2><500><28FF01,1,4><501><28FF02,2,5><\ADS> NEW", @"<ADS><SET><3><2><501><28FF02,2,5><\ADS> NEW" },
                 outbox.Rows.Cast<DataRow>().Select(r => r["MESSAGE"] + " " + r["STATUS"]));
 
@@ -229,7 +208,7 @@ namespace QuanoVia.Tests
             Assert.Contains("\"success\": true", TMonServiceEngine.TSESendHologramMessage("1001", text, 4010).Result);
             Assert.Contains("\"success\": true", TMonServiceEngine.TSESendHologramMessage("1002", text, 4010).Result);
             Assert.Contains("Invalid device id: 9999", TMonServiceEngine.TSESendHologramMessage("9999", text, 4010).Result);
-            string sent = new HttpClient().GetStringAsync(ConfigurationManager.AppSettings["HologramApiBaseAddress"] + "devices/messages?deviceid=1002").Result;
+            string sent = new HttpClient().GetStringAsync(System.Configuration.ConfigurationManager.AppSettings["HologramApiBaseAddress"] + "devices/messages?deviceid=1002").Result;
             Assert.Contains("\"port\": 4010, \"data\": \"" + text + "\"", sent);
         }
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Linq;
-using Oracle.ManagedDataAccess.Client;
 using QuanoVia.WelraDexTableAdapters;
 using Xunit;
 
@@ -17,46 +15,31 @@ namespace QuanoVia.Tests
         const string Chicago = "America/Chicago";
         static readonly DateTime Noon = new DateTime(2024, 7, 1, 12, 0, 0);   // 07:00 in Chicago (CDT)
 
-        // Writes one row with its values bound by position; returns the id the database gave it.
-        static long Row(string table, string columns, params object[] values)
-        {
-            string marks = string.Join(", ", values.Select((v, i) => ":p" + i));
-            using (var con = new OracleConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString))
-            using (var cmd = new OracleCommand { Connection = con })
-            {
-                cmd.CommandText = "INSERT INTO TSP." + table + " (" + columns + ") VALUES (" + marks + "); SELECT LAST_INSERT_ID()";
-                foreach (object v in values) cmd.Parameters.Add(new OracleParameter { Value = v });
-                con.Open();
-                try { return Convert.ToInt64(cmd.ExecuteScalar()); }
-                finally { con.Close(); }   // the stand-in's Dispose leaves the connection open
-            }
-        }
-
         static long Customer()
         {
             long customer = TestIds.Next();
-            Row("CUSTOMER", "CUSTOMERID, NAME, DESCRIPTION", customer, "Umon Test Co", "Umon Heat");
+            TestDb.Insert("CUSTOMER", "CUSTOMERID, NAME, DESCRIPTION", customer, "Umon Test Co", "Umon Heat");
             return customer;
         }
 
         static long Site(long customer, string name, long client = 0, long maintenance = 0, long admin = 0)
         {
-            return Row("ADS_TMON_SITE", "CUSTOMERID, NAME, SITE_TYPE, TIMEZONE, CLIENTALARMGROUP, MAINTENANCEALARMGROUP, ADMINALARMGROUP",
+            return TestDb.Insert("ADS_TMON_SITE", "CUSTOMERID, NAME, SITE_TYPE, TIMEZONE, CLIENTALARMGROUP, MAINTENANCEALARMGROUP, ADMINALARMGROUP",
                 customer, name, 1, Chicago, client, maintenance, admin);
         }
 
         // Limits in °F: alarm below 35 or from 80, warning below 40 or from 75; 10 minutes' grace.
         static long Group(long customer, long site, string skipOffAlarms = "NO")
         {
-            return Row("ADS_TMON_GROUP", "SITEID, CUSTOMERID, GROUP_NAME, SETPOINT_HIGH, SETPOINT_LOW, WARNING_HIGH, WARNING_LOW, WARNING_GRACE_PERIOD, ALARM_HIGH, ALARM_LOW, ALARM_GRACE_PERIOD, SKIPOFFALARMS",
+            return TestDb.Insert("ADS_TMON_GROUP", "SITEID, CUSTOMERID, GROUP_NAME, SETPOINT_HIGH, SETPOINT_LOW, WARNING_HIGH, WARNING_LOW, WARNING_GRACE_PERIOD, ALARM_HIGH, ALARM_LOW, ALARM_GRACE_PERIOD, SKIPOFFALARMS",
                 site, customer, "Cold room", 70.0, 45.0, 75.0, 40.0, 5, 80.0, 35.0, 10, skipOffAlarms);
         }
 
         static long Sensor(long site, long group, int number, string name, string description = "")
         {
-            long sensor = Row("ADS_TMON_SITE_SENSOR", "SITEID, SENSOR_NUMBER, SENSOR_NAME, SENSOR_DESCRIPTION, SENSOR_OFFSET, SENSOR_SCALE, MONITOR, XP, YP",
+            long sensor = TestDb.Insert("ADS_TMON_SITE_SENSOR", "SITEID, SENSOR_NUMBER, SENSOR_NAME, SENSOR_DESCRIPTION, SENSOR_OFFSET, SENSOR_SCALE, MONITOR, XP, YP",
                 site, number, name, description, 0.0, 1.0, "YES", 10.0 * number, 20.0 * number);
-            if (group > 0) Row("ADS_TMON_GROUP_SENSOR", "GROUPID, SITEID, SENSORID", group, site, sensor);
+            if (group > 0) TestDb.Insert("ADS_TMON_GROUP_SENSOR", "GROUPID, SITEID, SENSORID", group, site, sensor);
             return sensor;
         }
 
@@ -65,18 +48,18 @@ namespace QuanoVia.Tests
         static void Readings(long site, int number, DateTime newest, params double[] celsius)
         {
             for (int i = 0; i < celsius.Length; i++)
-                Row("ADS_TMON_LOG_REC", "LOGID, SENSOR, \"VALUE\"", SiteLog(site, newest.AddMinutes(-5 * i)), number, celsius[i]);
+                TestDb.Insert("ADS_TMON_LOG_REC", "LOGID, SENSOR, \"VALUE\"", SiteLog(site, newest.AddMinutes(-5 * i)), number, celsius[i]);
         }
 
         static long SiteLog(long site, DateTime when)
         {
-            return Row("ADS_TMON_LOG", "SITEID, LOGDATE", site, when);
+            return TestDb.Insert("ADS_TMON_LOG", "SITEID, LOGDATE", site, when);
         }
 
         static long Member(long alarmGroup, string name, string delivery)
         {
-            long user = Row("ADS_TMON_USER", "USERNAME, NAME, EMAIL, PHONE, TIMEZONE", name, name, name + "@example.com", "555-" + name, Chicago);
-            Row("ADS_TMON_ALARM_GROUP_MEMBER", "ALARMGROUPID, USERID, ALARMDELIVERY", alarmGroup, user, delivery);
+            long user = TestDb.Insert("ADS_TMON_USER", "USERNAME, NAME, EMAIL, PHONE, TIMEZONE", name, name, name + "@example.com", "555-" + name, Chicago);
+            TestDb.Insert("ADS_TMON_ALARM_GROUP_MEMBER", "ALARMGROUPID, USERID, ALARMDELIVERY", alarmGroup, user, delivery);
             return user;
         }
 
@@ -170,14 +153,14 @@ namespace QuanoVia.Tests
             public AlarmScene()
             {
                 Customer = Customer();
-                long client = Row("ADS_TMON_ALARM_GROUP", "CUSTOMERID, GROUPNAME", Customer, "Client"),
-                    maintenance = Row("ADS_TMON_ALARM_GROUP", "CUSTOMERID, GROUPNAME", Customer, "Maintenance"),
-                    admin = Row("ADS_TMON_ALARM_GROUP", "CUSTOMERID, GROUPNAME", Customer, "Admin");
+                long client = TestDb.Insert("ADS_TMON_ALARM_GROUP", "CUSTOMERID, GROUPNAME", Customer, "Client"),
+                    maintenance = TestDb.Insert("ADS_TMON_ALARM_GROUP", "CUSTOMERID, GROUPNAME", Customer, "Maintenance"),
+                    admin = TestDb.Insert("ADS_TMON_ALARM_GROUP", "CUSTOMERID, GROUPNAME", Customer, "Admin");
                 Member(client, "client" + Customer, "Email");
                 Member(maintenance, "maint" + Customer, "Text");
                 Member(admin, "admin" + Customer, "Email");
-                Row("ADS_TMON_ALARM_TYPE", "CUSTOMERID, ALARMTYPE, ALARMNAME, ALARMTEXT, CLEARTEXT", Customer, 2, "High Alarm", "HIGH TEMPERATURE ALARM", "High alarm cleared");
-                Row("ADS_TMON_ALARM_TYPE", "CUSTOMERID, ALARMTYPE, ALARMNAME, ALARMTEXT, CLEARTEXT", Customer, 1, "High Warning", "HIGH TEMPERATURE WARNING", "High warning cleared");
+                TestDb.Insert("ADS_TMON_ALARM_TYPE", "CUSTOMERID, ALARMTYPE, ALARMNAME, ALARMTEXT, CLEARTEXT", Customer, 2, "High Alarm", "HIGH TEMPERATURE ALARM", "High alarm cleared");
+                TestDb.Insert("ADS_TMON_ALARM_TYPE", "CUSTOMERID, ALARMTYPE, ALARMNAME, ALARMTEXT, CLEARTEXT", Customer, 1, "High Warning", "HIGH TEMPERATURE WARNING", "High warning cleared");
                 Plant = Site(Customer, "North plant", client, maintenance, admin);
                 long group = Group(Customer, Plant);
                 T1 = Sensor(Plant, group, 1, "T1", "Boiler room");
@@ -250,7 +233,7 @@ namespace QuanoVia.Tests
             Readings(site, 1, newest, 30, 30, 30);
             Readings(site, 2, newest, 20, 20, 20);
             Readings(other, 7, newest, 0, 0, 0);
-            Row("ADS_TMON_SITE_SENSOR_LINK", "SITEID, LINKED_SENSORID, XP, YP", site, linked, 5.5, 6.5);
+            TestDb.Insert("ADS_TMON_SITE_SENSOR_LINK", "SITEID, LINKED_SENSORID, XP, YP", site, linked, 5.5, 6.5);
 
             var withLinks = UptimeMonitoringServiceEngine.UMSEGetSiteSensorsCurrentStatusData2(site);
             Assert.Equal(new[] { "T1 2 10 20", "T2 0 20 40", "N7 -2 5.5 6.5" },
@@ -265,7 +248,7 @@ namespace QuanoVia.Tests
             long plant = Site(customer, "North plant"), silent = Site(customer, "South plant");
             long group = Group(customer, plant);
             long sensor = Sensor(plant, group, 1, "T1", "Boiler room");
-            long acker = Row("ADS_TMON_USER", "USERNAME, NAME", "acker" + customer, "Ann Acker");
+            long acker = TestDb.Insert("ADS_TMON_USER", "USERNAME, NAME", "acker" + customer, "Ann Acker");
             var log = new ADS_TMON_ALARM_LOGTableAdapter();
             log.InsertNew(2, customer, plant, sensor, group, 80, 86, "Active", null, "YES", acker, string.Empty, 0, 0, null, null, "YES", "HIGH ALARM", Chicago, Noon);
             log.InsertNew(-100, customer, silent, 0, null, 0, 0, "Cleared", Noon.AddHours(1), string.Empty, 0, string.Empty, 0, 0, null, null, "YES", "Not Reporting", Chicago, Noon);
@@ -284,8 +267,8 @@ namespace QuanoVia.Tests
         [Fact]
         public void MonitorStatusIsWrittenAndReadPerMonitor()
         {
-            long first = Row("ADS_TMON_MONITOR_STATUS", "MONITORNAME, MONITORTYPE, MONITORSTATE", "Alarm agent", "SERVICE", "STOPPED");
-            long second = Row("ADS_TMON_MONITOR_STATUS", "MONITORNAME, MONITORTYPE, MONITORSTATE", "Report agent", "SERVICE", "STOPPED");
+            long first = TestDb.Insert("ADS_TMON_MONITOR_STATUS", "MONITORNAME, MONITORTYPE, MONITORSTATE", "Alarm agent", "SERVICE", "STOPPED");
+            long second = TestDb.Insert("ADS_TMON_MONITOR_STATUS", "MONITORNAME, MONITORTYPE, MONITORSTATE", "Report agent", "SERVICE", "STOPPED");
             DateTime start = new DateTime(2024, 7, 1, 6, 0, 0), last = new DateTime(2024, 7, 1, 6, 5, 0);
 
             Assert.Equal("SUCCESS", UptimeMonitoringServiceEngine.UMSEUpdateMonitorStatus(first, start, last, "RUNNING", "NONE"));

@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Linq;
-using Oracle.ManagedDataAccess.Client;
 using QuanoVia.WelraDexTableAdapters;
 using Xunit;
 
@@ -13,31 +11,17 @@ namespace QuanoVia.Tests
     {
         const string Chicago = "America/Chicago";
 
-        // Writes one row the engine only reads (customers, sites, TSUSER users); values bound by position.
-        static void Insert(string table, string columns, params object[] values)
-        {
-            using (var con = new OracleConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString))
-            using (var cmd = new OracleCommand { Connection = con })
-            {
-                cmd.CommandText = "INSERT INTO TSP." + table + " (" + columns + ") VALUES (" +
-                    string.Join(", ", values.Select((v, i) => ":p" + i)) + ")";
-                foreach (object v in values) cmd.Parameters.Add(new OracleParameter { Value = v });
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         static long Customer(string company)
         {
             long customer = TestIds.Next();
-            Insert("CUSTOMER", "CUSTOMERID, NAME, COMPANY", customer, company + " Inc", company);
+            TestDb.Insert("CUSTOMER", "CUSTOMERID, NAME, COMPANY", customer, company + " Inc", company);
             return customer;
         }
 
         static long Site(long customer, string name, int type = 1)
         {
             long site = TestIds.Next();
-            Insert("ADS_TMON_SITE", "SITEID, CUSTOMERID, NAME, SITE_TYPE", site, customer, name, type);
+            TestDb.Insert("ADS_TMON_SITE", "SITEID, CUSTOMERID, NAME, SITE_TYPE", site, customer, name, type);
             return site;
         }
 
@@ -70,8 +54,8 @@ namespace QuanoVia.Tests
             Assert.All(second.RoleList, r => Assert.Equal(ann.Item2, r.UserID));
 
             string login = "ts" + TestIds.Next();
-            Insert("TSUSER", "LOGIN, PASSWORD, NAME, CUSTOMERID", login, "secret", "Tess", customer);
-            Insert("TSUSER", "LOGIN, PASSWORD, NAME, CUSTOMERID", login + "b", "secret", "Theo", customer);
+            TestDb.Insert("TSUSER", "LOGIN, PASSWORD, NAME, CUSTOMERID", login, "secret", "Tess", customer);
+            TestDb.Insert("TSUSER", "LOGIN, PASSWORD, NAME, CUSTOMERID", login + "b", "secret", "Theo", customer);
             TUserRecord weldarel = UptimeUserServiceEngine.TSEAuthenticateWeldarelUser(login + "b", "secret");
             Assert.Equal(new[] { login + "b", "Theo", "Cold Chain" }, new[] { weldarel.UserName, weldarel.Name, weldarel.CompanyName });
             Assert.Equal(customer, weldarel.CustomerID);
@@ -83,7 +67,7 @@ namespace QuanoVia.Tests
             long customer = Customer("Wrong Pass");
             var ann = User(customer, "Ann");
             string login = "ts" + TestIds.Next();
-            Insert("TSUSER", "LOGIN, PASSWORD, NAME, CUSTOMERID", login, "secret", "Tess", customer);
+            TestDb.Insert("TSUSER", "LOGIN, PASSWORD, NAME, CUSTOMERID", login, "secret", "Tess", customer);
 
             Assert.Null(UptimeUserServiceEngine.TSEUIAuthenticateUser(ann.Item1, "nope").UserName);
             TUserRecord2 second = UptimeUserServiceEngine.TSEUIAuthenticateUser2(ann.Item1, "nope");
@@ -184,10 +168,10 @@ namespace QuanoVia.Tests
             long customer = Customer("Log Book"), other = Customer("Other");
             var ann = User(customer, "Ann");
             const string columns = "CUSTOMERID, USERID, USERNAME, NAME, ACTION, LOGDATA, SITEID, DEVICE, LOGDATE";
-            Insert("ADS_TMON_USER_LOG", columns, customer, ann.Item2, ann.Item1, "Ann", "Login", "ok", 7, "Phone", new DateTime(2024, 7, 1, 12, 0, 0));
-            Insert("ADS_TMON_USER_LOG", columns, customer, ann.Item2, ann.Item1, "Ann", "Ack", "alarm 5", 8, "Web", new DateTime(2024, 7, 2, 18, 30, 0));
-            Insert("ADS_TMON_USER_LOG", columns, customer, ann.Item2, ann.Item1, "Ann", "Login", "old", 7, "Phone", new DateTime(2024, 6, 1, 12, 0, 0));
-            Insert("ADS_TMON_USER_LOG", columns, other, ann.Item2, ann.Item1, "Ann", "Login", "other", 7, "Phone", new DateTime(2024, 7, 1, 12, 0, 0));
+            TestDb.Insert("ADS_TMON_USER_LOG", columns, customer, ann.Item2, ann.Item1, "Ann", "Login", "ok", 7, "Phone", new DateTime(2024, 7, 1, 12, 0, 0));
+            TestDb.Insert("ADS_TMON_USER_LOG", columns, customer, ann.Item2, ann.Item1, "Ann", "Ack", "alarm 5", 8, "Web", new DateTime(2024, 7, 2, 18, 30, 0));
+            TestDb.Insert("ADS_TMON_USER_LOG", columns, customer, ann.Item2, ann.Item1, "Ann", "Login", "old", 7, "Phone", new DateTime(2024, 6, 1, 12, 0, 0));
+            TestDb.Insert("ADS_TMON_USER_LOG", columns, other, ann.Item2, ann.Item1, "Ann", "Login", "other", 7, "Phone", new DateTime(2024, 7, 1, 12, 0, 0));
 
             var log = UptimeUserServiceEngine.UUSEGetUserLog(customer, new DateTime(2024, 6, 30), Chicago);
             Assert.Equal(new[] { "alarm 5", "ok" }, log.Select(l => l.LogData));
