@@ -703,7 +703,6 @@ namespace QuanoVia
                         orderRecord.CustomerID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "CUSTOMERID");
                         orderRecord.OrderNumber = ServiceEngineCommon.DbFieldValueString(orderRow, "ORDERNUMBER");
                         orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "ODERDATE");
-                    orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                         orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                         orderRecord.ShipDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "SHIPDATE");
                         orderRecord.ValidUntil = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "VALIDUNTIL");
