@@ -20,9 +20,7 @@ namespace QuanoVia.Tests
 
         static long Site(long customer, string name, int type = 1)
         {
-            long site = TestIds.Next();
-            TestDb.Insert("ADS_TMON_SITE", "SITEID, CUSTOMERID, NAME, SITE_TYPE", site, customer, name, type);
-            return site;
+            return TestDb.Insert("ADS_TMON_SITE", "CUSTOMERID, NAME, SITE_TYPE", customer, name, type);
         }
 
         // Creates a monitoring user through the engine; returns its login name and id.
