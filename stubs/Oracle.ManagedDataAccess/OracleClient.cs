@@ -82,13 +82,7 @@ namespace Oracle.ManagedDataAccess.Client
         private DbType _dbType = DbType.String;
         private string _sourceColumn = string.Empty;
 
-        public OracleDbType OracleDbTypeEx
-        {
-            get { return OracleDbType; }
-            set { OracleDbType = value; }
-        }
-
-        public OracleDbType OracleDbType { get; set; } = OracleDbType.Varchar2;
+        public OracleDbType OracleDbTypeEx { get; set; } = OracleDbType.Varchar2;
 
         public override DbType DbType { get { return _dbType; } set { _dbType = value; } }
         public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
@@ -101,23 +95,6 @@ namespace Oracle.ManagedDataAccess.Client
         public override object Value { get; set; }
 
         public override void ResetDbType() { _dbType = DbType.String; }
-
-        // The value as MariaDB takes it; Oracle's numeric types keep their CLR value.
-        internal object BoundValue
-        {
-            get
-            {
-                if (Value == null || Value is DBNull) return DBNull.Value;
-                switch (OracleDbType)
-                {
-                    case OracleDbType.Decimal: return Value is IConvertible && !(Value is string) ? Convert.ToDecimal(Value) : Value;
-                    case OracleDbType.Int32: return Value is IConvertible && !(Value is string) ? Convert.ToInt32(Value) : Value;
-                    case OracleDbType.Int64: return Value is IConvertible && !(Value is string) ? Convert.ToInt64(Value) : Value;
-                    case OracleDbType.Double: return Value is IConvertible && !(Value is string) ? Convert.ToDouble(Value) : Value;
-                    default: return Value;
-                }
-            }
-        }
     }
 
     public sealed class OracleParameterCollection : DbParameterCollection
@@ -247,7 +224,7 @@ namespace Oracle.ManagedDataAccess.Client
                         throw new InvalidOperationException("ORA-01008: not all variables bound");
                     string name = "@p" + n;
                     sql.Append(name);
-                    cmd.Parameters.AddWithValue(name, _parameters[n].BoundValue);
+                    cmd.Parameters.AddWithValue(name, _parameters[n].Value ?? DBNull.Value);
                     n++;
                     i = j - 1;
                 }
