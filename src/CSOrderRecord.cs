@@ -21,6 +21,7 @@ namespace QuanoVia
         public string Customer { get; set; }
         public string CustomerName { get; set; }
         public string Status { get; set; }
+        public DateTime RecDate { get; set; }
         public List<CSProductionRecord> ProductionRecords { get; set; }
     }
 }

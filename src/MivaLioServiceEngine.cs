@@ -703,7 +703,7 @@ namespace QuanoVia
                         orderRecord.CustomerID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "CUSTOMERID");
                         orderRecord.OrderNumber = ServiceEngineCommon.DbFieldValueString(orderRow, "ORDERNUMBER");
                         orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "ODERDATE");
-                        orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
+                        orderRecord.RecDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                         orderRecord.ShipDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "SHIPDATE");
                         orderRecord.ValidUntil = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "VALIDUNTIL");
                         orderRecord.EmployeeID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "EMPLOYEEID");
@@ -796,7 +796,7 @@ namespace QuanoVia
                     orderRecord.CustomerID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "CUSTOMERID");
                     orderRecord.OrderNumber = ServiceEngineCommon.DbFieldValueString(orderRow, "ORDERNUMBER");
                     orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "ODERDATE");
-                    orderRecord.OrderDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
+                    orderRecord.RecDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "RECDATE");
                     orderRecord.ShipDate = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "SHIPDATE");
                     orderRecord.ValidUntil = ServiceEngineCommon.DbFieldValueDateTime(orderRow, "VALIDUNTIL");
                     orderRecord.EmployeeID = ServiceEngineCommon.DbFieldValueInt64(orderRow, "EMPLOYEEID");

@@ -1423,10 +1423,10 @@ namespace QuanoVia
                                             LastData.AlarmStatus = 2;
                                         else if (Warning > 0)
                                             LastData.AlarmStatus = 1;
-                                        else if (NWarning > 0)
-                                            LastData.AlarmStatus = -1;
                                         else if (NAlarm > 0)
                                             LastData.AlarmStatus = -2;
+                                        else if (NWarning > 0)
+                                            LastData.AlarmStatus = -1;
                                         else
                                             LastData.AlarmStatus = 0;
 
@@ -1628,10 +1628,10 @@ namespace QuanoVia
                                             SensorSiteStatusDataRecord.AlarmStatus = 2;
                                         else if (Warning > 0)
                                             SensorSiteStatusDataRecord.AlarmStatus = 1;
-                                        else if (NWarning > 0)
-                                            SensorSiteStatusDataRecord.AlarmStatus = -1;
                                         else if (NAlarm > 0)
                                             SensorSiteStatusDataRecord.AlarmStatus = -2;
+                                        else if (NWarning > 0)
+                                            SensorSiteStatusDataRecord.AlarmStatus = -1;
                                         else
                                             SensorSiteStatusDataRecord.AlarmStatus = 0;
 
@@ -1923,10 +1923,10 @@ namespace QuanoVia
                                             SensorSiteStatusDataRecord.AlarmStatus = 2;
                                         else if (Warning > 0)
                                             SensorSiteStatusDataRecord.AlarmStatus = 1;
-                                        else if (NWarning > 0)
-                                            SensorSiteStatusDataRecord.AlarmStatus = -1;
                                         else if (NAlarm > 0)
                                             SensorSiteStatusDataRecord.AlarmStatus = -2;
+                                        else if (NWarning > 0)
+                                            SensorSiteStatusDataRecord.AlarmStatus = -1;
                                         else
                                             SensorSiteStatusDataRecord.AlarmStatus = 0;
 

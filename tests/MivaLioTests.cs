@@ -147,14 +147,15 @@ namespace QuanoVia.Tests
                 5, "Sally", "PO-2", "Plant A", "Rail", 11, "ACME", "Acme Inc", "Open"));
             var list = MivaLioServiceEngine.CSEGetOrders(customer);
             Assert.Equal(new[] { second, first }, list.Select(o => o.OrderNumber));
+            Assert.Equal(new[] { day.AddDays(1), day }, list.Select(o => o.OrderDate));
             long orderId = list[1].OrderID;
             AddLine(customer, first, 42, 1, 4);
             AddLine(customer, first, 42, 2, 6);
 
             Assert.Equal("Success", MivaLioServiceEngine.CSEUpdateOrder(orderId, day.AddDays(10), day.AddDays(40), 6, "Sam", "Plant B", "Air", "Shipped"));
             CSOrderRecord order = MivaLioServiceEngine.CSEGetOrder(orderId);
-            // The order date shown is the one the database stamped the record with.
-            Assert.InRange(order.OrderDate, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddMinutes(5));
+            Assert.Equal(day, order.OrderDate);
+            Assert.InRange(order.RecDate, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddMinutes(5));
             Assert.Equal(day.AddDays(10), order.ShipDate);
             Assert.Equal(day.AddDays(40), order.ValidUntil);
             Assert.Equal(new object[] { 6L, "Sam", "Plant B", "Air", "Shipped", "PO-1", 11L, "Acme Inc" },

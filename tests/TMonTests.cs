@@ -216,26 +216,29 @@ namespace QuanoVia.Tests
         public void CurrentReadingsAndAlarmStatesComeFromTheNewestLogs()
         {
             long customer = TestIds.Next(), site = Site(customer, "Plant");
-            long freezer = SiteSensor(site, 0, "Freezer", "Back"), cooler = SiteSensor(site, 1, "Cooler", "");
-            // Above the alarm limit (-5 °F) throughout: alarm; the cooler is in no group.
+            long freezer = SiteSensor(site, 0, "Freezer", "Back"), cooler = SiteSensor(site, 1, "Cooler", ""), blast = SiteSensor(site, 2, "Blast", "");
+            // Freezer above the alarm limit (-5 °F) throughout: alarm; Blast below the low alarm limit (-30 °F): low alarm;
+            // the cooler is in no group.
             long group = Group(site, customer, "Freezers", -10, -5);
             TMonServiceEngine.TAddSensorToGroup(group, freezer, site, customer, 1, 0);
-            Log(site, DateTime.UtcNow.AddMinutes(-20), -18.0, 4.0);
+            TMonServiceEngine.TAddSensorToGroup(group, blast, site, customer, 2, 2);
+            Log(site, DateTime.UtcNow.AddMinutes(-20), -18.0, 4.0, -36.0);
             DateTime at = DateTime.UtcNow.AddMinutes(-5);
-            Log(site, at, -17.5, 4.5);
+            Log(site, at, -17.5, 4.5, -36.5);
             string shown = at.ToLocalTime().ToString("MMM dd - hh:mm tt");
 
             foreach (var now in new[] { TMonServiceEngine.TSEGetSiteCurrentStatusData(site), TMonServiceEngine.TSEGetSiteSensorsCurrentStatusData(site) })
             {
-                Assert.Equal(new[] { "Freezer - Back -17.50 °C 0.50 °F 2", "Cooler 4.50 °C 40.10 °F 0" },
+                Assert.Equal(new[] { "Freezer - Back -17.50 °C 0.50 °F 2", "Cooler 4.50 °C 40.10 °F 0", "Blast -36.50 °C -33.70 °F -2" },
                     now.Select(s => s.SensorNameAndDescription + " " + s.SensorValueC + " " + s.SensorValueF + " " + s.AlarmStatus));
                 Assert.Equal(shown, now[0].LogDate);
             }
-            Assert.Equal(new[] { 1, 0 }, TMonServiceEngine.TSEGetSiteCurrentStatusDataXX(site).Select(s => s.AlarmStatus));
+            Assert.Equal(new[] { 1, 0, 1 }, TMonServiceEngine.TSEGetSiteCurrentStatusDataXX(site).Select(s => s.AlarmStatus));
             TSiteSensorStatusRecord one = TMonServiceEngine.TSEGetSiteSensorStatus(freezer, DateTime.UtcNow);
             Assert.Equal(site + " Freezer - Back -17.50 °C 2 10.5", one.SiteID + " " + one.SensorNameAndDescription + " " + one.SensorValueC + " " + one.AlarmStatus + " " + one.X);
-            Assert.Equal(new[] { "0 Freezer 0.50 °F", "1 Cooler 40.10 °F" }, TMonServiceEngine.TSEGetSiteLastData(site).Select(s => s.SensorNumber + " " + s.SensorName + " " + s.SensorValueF));
-            Assert.Equal(new[] { freezer + " 1", cooler + " 2" }, TMonServiceEngine.TSEGetSiteLastData2(site).Select(s => s.SensorID + " " + s.SensorChannel));
+            Assert.Equal(-2, TMonServiceEngine.TSEGetSiteSensorStatus(blast, DateTime.UtcNow).AlarmStatus);
+            Assert.Equal(new[] { "0 Freezer 0.50 °F", "1 Cooler 40.10 °F", "2 Blast -33.70 °F" }, TMonServiceEngine.TSEGetSiteLastData(site).Select(s => s.SensorNumber + " " + s.SensorName + " " + s.SensorValueF));
+            Assert.Equal(new[] { freezer + " 1", cooler + " 2", blast + " 3" }, TMonServiceEngine.TSEGetSiteLastData2(site).Select(s => s.SensorID + " " + s.SensorChannel));
         }
 
         [Fact]

@@ -145,6 +145,7 @@ namespace QuanoVia.Tests
             Assert.Equal(new[] { "Day shift", "Spare", "Zulu" }, groups.Select(g => g.AlarmGroupName));
             long day = groups[0].AlarmGroupID;
             Assert.Equal("Success", UptimeUserServiceEngine.UUSEUpdateAlarmGroup(groups[2].AlarmGroupID, "Night shift"));
+            UptimeUserServiceEngine.UUSEAddMemberToAlarmGroup(groups[1].AlarmGroupID, bob.Item2, 0, "EMAIL");
             Assert.Equal("Success", UptimeUserServiceEngine.UUSEDeleteAlarmGroup(groups[1].AlarmGroupID));
             UptimeUserServiceEngine.UUSEAddMemberToAlarmGroup(day, ann.Item2, 0, "EMAIL");
             UptimeUserServiceEngine.UUSEAddMemberToAlarmGroup(day, bob.Item2, 0, "EMAIL");
@@ -158,6 +159,10 @@ namespace QuanoVia.Tests
             Assert.Equal(new object[] { bob.Item2, day, bob.Item1, "Bob", bob.Item1 + "@example.com", "555-" + bob.Item1, "SMS" },
                 new object[] { bobs.UserID, bobs.AlarmGroupID, bobs.UserName, bobs.Name, bobs.Email, bobs.Phone, bobs.AlarmDelivery });
             Assert.Null(groups[1].AlarmGroupMembers);
+            // The deleted group took Bob's membership with it: the user list holds him with his one group.
+            var users = UptimeUserServiceEngine.UUSEGetUserList(customer);
+            Assert.Equal(new[] { ann.Item1, bob.Item1 }, users.Select(u => u.UserName));
+            Assert.Equal(day, users[1].AlarmGroupList.Single().AlarmGroupID);
         }
 
         [Fact]
