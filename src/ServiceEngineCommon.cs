@@ -299,14 +299,14 @@ namespace QuanoVia
         public static decimal CalculateDistanceMeters(decimal StartLat, decimal StartLon, decimal EndLat, decimal EndLon)
         {
             // Multiplies the raw coordinate differences by the same constant on both axes and
-            // scales the longitude term by Math.Cos of StartLat as passed in. It then returns the
+            // scales the longitude term by Math.Cos of StartLat in radians. It then returns the
             // straight-line length of the two terms, which is never negative.
-            double LonMetersPerDegree = 6371290.68185475;
-            double LatMetersPerDegree = 6371290.68185475;
+            double LonMetersPerDegree = 6371290.68185475 * Math.PI / 180;
+            double LatMetersPerDegree = 6371290.68185475 * Math.PI / 180;
             double a = (double)StartLat - (double)EndLat;
             double b = (double)StartLon - (double)EndLon;
             double DistanceEW = a * LatMetersPerDegree;
-            double DistanceNS = b * LonMetersPerDegree * Math.Cos((double)StartLat);
+            double DistanceNS = b * LonMetersPerDegree * Math.Cos((double)StartLat * Math.PI / 180);
             double DistanceCalc = Math.Sqrt((DistanceEW * DistanceEW) + (DistanceNS * DistanceNS));
 
             decimal ReturnValue = (decimal)DistanceCalc;
