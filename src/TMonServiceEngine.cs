@@ -1036,7 +1036,7 @@ namespace QuanoVia
                     DataTable dtSensorInfo = SiteSensorTableAdapter.GetDataBySiteID(SiteID);
                     if (dtLogRec.Rows.Count > 0)
                     {
-                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count; iSensor++)
+                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count && iSensor < dtLogRec.Rows.Count; iSensor++)
                         {
                             SiteLogDataRecord = new TSiteLogDataRecord();
                             SiteLogDataRecord.SiteID = (long)SiteID;
@@ -1088,7 +1088,7 @@ namespace QuanoVia
                     DataTable dtSensorInfo = SiteSensorTableAdapter.GetDataBySiteID(SiteID);
                     if (dtLogRec.Rows.Count > 0)
                     {
-                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count; iSensor++)
+                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count && iSensor < dtLogRec.Rows.Count; iSensor++)
                         {
                             SiteLogDataRecord = new TSiteLogDataRecord2();
                             SiteLogDataRecord.SiteID = (long)SiteID;
@@ -1499,7 +1499,7 @@ namespace QuanoVia
                     if (dtSensorInfo.Rows.Count > 0)
                     {
                         iStep = 20;
-                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count; iSensor++)
+                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count && iSensor < dtLogRec.Rows.Count; iSensor++)
                         {
                             iStep2 = iSensor;
                             iStep = 29;
@@ -1797,7 +1797,7 @@ namespace QuanoVia
                     if (dtSensorInfo.Rows.Count > 0)
                     {
                         iStep = 20;
-                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count; iSensor++)
+                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count && iSensor < dtLogRec.Rows.Count; iSensor++)
                         {
                             iStep2 = iSensor;
                             iStep = 30;
@@ -1993,7 +1993,7 @@ namespace QuanoVia
                     if (dtLogRec.Rows.Count > 0)
                     {
                         iStep = 20;
-                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count; iSensor++)
+                        for (int iSensor = 0; iSensor < dtSensorInfo.Rows.Count && iSensor < dtLogRec.Rows.Count; iSensor++)
                         {
                             iStep2 = iSensor;
                             iStep = 30;

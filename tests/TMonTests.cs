@@ -239,6 +239,14 @@ namespace QuanoVia.Tests
             Assert.Equal(-2, TMonServiceEngine.TSEGetSiteSensorStatus(blast, DateTime.UtcNow).AlarmStatus);
             Assert.Equal(new[] { "0 Freezer 0.50 °F", "1 Cooler 40.10 °F", "2 Blast -33.70 °F" }, TMonServiceEngine.TSEGetSiteLastData(site).Select(s => s.SensorNumber + " " + s.SensorName + " " + s.SensorValueF));
             Assert.Equal(new[] { freezer + " 1", cooler + " 2", blast + " 3" }, TMonServiceEngine.TSEGetSiteLastData2(site).Select(s => s.SensorID + " " + s.SensorChannel));
+
+            // A sensor added after the newest log has no reading in it: the others are still shown.
+            SiteSensor(site, 3, "Spare", "");
+            string[] logged = { "Freezer", "Cooler", "Blast" };
+            Assert.Equal(logged, TMonServiceEngine.TSEGetSiteLastData(site).Select(s => s.SensorName));
+            Assert.Equal(logged, TMonServiceEngine.TSEGetSiteLastData2(site).Select(s => s.SensorName));
+            foreach (var now in new[] { TMonServiceEngine.TSEGetSiteCurrentStatusData(site), TMonServiceEngine.TSEGetSiteSensorsCurrentStatusData(site), TMonServiceEngine.TSEGetSiteCurrentStatusDataXX(site) })
+                Assert.Equal(logged, now.Select(s => s.SensorName));
         }
 
         [Fact]
