@@ -1340,6 +1340,8 @@ namespace QuanoVia
                 sSensorStatusRecord.SensorNumber = 0;
                 sSensorStatusRecord.SensorName = "ERROR (" + iLoop1.ToString() + "," + iLoop2.ToString() + "," + iLoop3.ToString() + ")";
                 sSensorStatusRecord.SensorValueF = ErrorException.Message;
+                // Status -100 is skipped by both alarm passes, so an Active alarm stays untouched.
+                sSensorStatusRecord.AlarmStatus = -100;
                 return sSensorStatusRecord;
             }
 
