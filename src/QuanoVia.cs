@@ -574,7 +574,7 @@ namespace QuanoVia
                         {
 
                             AuctionRecord newReturnRecord = new AuctionRecord();
-                            newReturnRecord.RECID = (long)RecID;
+                            newReturnRecord.RECID = RecID;
                             newReturnRecord.RECDATE = (DateTime)thisRow["RECDATE"];
                             newReturnRecord.CUSTOMERID = (long)thisRow["CUSTOMERID"];
                             newReturnRecord.AUCTIONDATE = (DateTime)thisRow["AUCTIONDATE"];

@@ -181,7 +181,7 @@ namespace QuanoVia
             try
             {
                 DebugCode = 1;
-                DataTable dt = displayGroupTA.GetDataBySiteID((decimal)SiteID);
+                DataTable dt = displayGroupTA.GetDataBySiteID(SiteID);
                 if (dt.Rows.Count > 0)
                 {
                     DebugCode = 2;
@@ -192,7 +192,7 @@ namespace QuanoVia
                         DebugCode = 4;
                         dispGroupRecord.DisplayGroupID = (long)ServiceEngineCommon.DbFieldValueDecimal(dr, "GROUPID");
                         DebugCode = 5;
-                        dispGroupRecord.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
+                        dispGroupRecord.SiteID = ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
                         DebugCode = 6;
                         dispGroupRecord.DisplayGroupName = ServiceEngineCommon.DbFieldValueString(dr, "GROUP_NAME");
                         DebugCode = 7;
@@ -390,14 +390,14 @@ namespace QuanoVia
             ADS_TMON_SITE_SENSORTableAdapter siteSensorTA = new ADS_TMON_SITE_SENSORTableAdapter();
             try
             {
-                DataTable dtGroups = GroupTA.GetDataBySiteID((decimal)SiteID);
+                DataTable dtGroups = GroupTA.GetDataBySiteID(SiteID);
                 if (dtGroups.Rows.Count > 0)
                 {
                     foreach (DataRow dg in dtGroups.Rows)
                     {
                         GroupRecord = new TGroup();
                         GroupRecord.GroupID = (long)ServiceEngineCommon.DbFieldValueDecimal(dg, "GROUPID");
-                        GroupRecord.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
+                        GroupRecord.SiteID = ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
                         GroupRecord.GroupName = ServiceEngineCommon.DbFieldValueString(dg, "GROUP_NAME");
                         GroupRecord.SetPointHigh = ServiceEngineCommon.DbFieldValueDouble(dg, "SETPOINT_HIGH");
                         GroupRecord.SetPointLow = ServiceEngineCommon.DbFieldValueDouble(dg, "SETPOINT_LOW");
@@ -418,7 +418,7 @@ namespace QuanoVia
                             {
                                 GroupMemberRecord = new TGroupMember();
                                 GroupMemberRecord.SensorID = (long)ServiceEngineCommon.DbFieldValueDecimal(dgs, "SENSORID");
-                                GroupMemberRecord.SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dgs, "SENSOR_NUMBER");
+                                GroupMemberRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dgs, "SENSOR_NUMBER");
                                 GroupMemberRecord.DisplayOrder = (int)ServiceEngineCommon.DbFieldValueInt64(dgs, "DISPLAY_ORDER");
                                 DataTable dt = siteSensorTA.GetDataBySensorID((decimal)GroupMemberRecord.SensorID);
                                 if (dt.Rows.Count > 0)
@@ -526,7 +526,7 @@ namespace QuanoVia
                                     {
                                         TDisplayGroup DisplayGroup = new TDisplayGroup();
                                         DisplayGroup.DisplayGroupID = (long)ServiceEngineCommon.DbFieldValueDecimal(dg, "GROUPID");
-                                        DisplayGroup.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
+                                        DisplayGroup.SiteID = ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
                                         DisplayGroup.DisplayGroupName = ServiceEngineCommon.DbFieldValueString(dg, "GROUP_NAME");
                                         DisplayGroup.DisplayOrder = (int)ServiceEngineCommon.DbFieldValueInt64(dg, "DISPLAY_ORDER");
                                         DisplayGroup.GroupList = new List<TDisplayGroupMember>();
@@ -653,7 +653,7 @@ namespace QuanoVia
                                     {
                                         TDisplayGroup DisplayGroup = new TDisplayGroup();
                                         DisplayGroup.DisplayGroupID = (long)ServiceEngineCommon.DbFieldValueDecimal(dg, "GROUPID");
-                                        DisplayGroup.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
+                                        DisplayGroup.SiteID = ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
                                         DisplayGroup.DisplayGroupName = ServiceEngineCommon.DbFieldValueString(dg, "GROUP_NAME");
                                         DisplayGroup.DisplayOrder = (int)ServiceEngineCommon.DbFieldValueInt64(dg, "DISPLAY_ORDER");
                                         DisplayGroup.GroupList = new List<TDisplayGroupMember>();
@@ -781,7 +781,7 @@ namespace QuanoVia
                                     {
                                         TDisplayGroup DisplayGroup = new TDisplayGroup();
                                         DisplayGroup.DisplayGroupID = (long)ServiceEngineCommon.DbFieldValueDecimal(dg, "GROUPID");
-                                        DisplayGroup.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
+                                        DisplayGroup.SiteID = ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
                                         DisplayGroup.DisplayGroupName = ServiceEngineCommon.DbFieldValueString(dg, "GROUP_NAME");
                                         DisplayGroup.DisplayOrder = (int)ServiceEngineCommon.DbFieldValueInt64(dg, "DISPLAY_ORDER");
                                         DisplayGroup.GroupList = new List<TDisplayGroupMember>();
@@ -919,7 +919,7 @@ namespace QuanoVia
                         {
                             TDisplayGroup DisplayGroup = new TDisplayGroup();
                             DisplayGroup.DisplayGroupID = (long)ServiceEngineCommon.DbFieldValueDecimal(dg, "GROUPID");
-                            DisplayGroup.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
+                            DisplayGroup.SiteID = ServiceEngineCommon.DbFieldValueInt64(dg, "SITEID");
                             DisplayGroup.DisplayGroupName = ServiceEngineCommon.DbFieldValueString(dg, "GROUP_NAME");
                             DisplayGroup.DisplayOrder = (int)ServiceEngineCommon.DbFieldValueInt64(dg, "DISPLAY_ORDER");
                             DisplayGroup.GroupList = new List<TDisplayGroupMember>();
@@ -1040,7 +1040,7 @@ namespace QuanoVia
                         {
                             SiteLogDataRecord = new TSiteLogDataRecord();
                             SiteLogDataRecord.SiteID = (long)SiteID;
-                            SiteLogDataRecord.SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dtLogRec.Rows[iSensor], "SENSOR");
+                            SiteLogDataRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dtLogRec.Rows[iSensor], "SENSOR");
                             SiteLogDataRecord.SensorName = ServiceEngineCommon.DbFieldValueString(dtSensorInfo.Rows[iSensor], "SENSOR_NAME");
                             SiteLogDataRecord.LogDate = LogDate;
                             double SensorValueC = ServiceEngineCommon.DbFieldValueDouble(dtLogRec.Rows[iSensor], "VALUE");
@@ -1092,7 +1092,7 @@ namespace QuanoVia
                         {
                             SiteLogDataRecord = new TSiteLogDataRecord2();
                             SiteLogDataRecord.SiteID = (long)SiteID;
-                            SiteLogDataRecord.SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dtLogRec.Rows[iSensor], "SENSOR");
+                            SiteLogDataRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dtLogRec.Rows[iSensor], "SENSOR");
                             SiteLogDataRecord.SensorName = ServiceEngineCommon.DbFieldValueString(dtSensorInfo.Rows[iSensor], "SENSOR_NAME");
 
                             SiteLogDataRecord.SensorID = (long)ServiceEngineCommon.DbFieldValueDecimal(dtSensorInfo.Rows[iSensor], "SENSORID");
@@ -1306,7 +1306,7 @@ namespace QuanoVia
                             iStep = 30;
                             LastData.SiteSensorID = (long)ServiceEngineCommon.DbFieldValueDecimal(dtSensorInfo.Rows[0], "SENSORID");
                             iStep = 31;
-                            LastData.SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dtSensorInfo.Rows[0], "SENSOR_NUMBER");
+                            LastData.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dtSensorInfo.Rows[0], "SENSOR_NUMBER");
                             iStep = 32;
                             LastData.SensorName = ServiceEngineCommon.DbFieldValueString(dtSensorInfo.Rows[0], "SENSOR_NAME");
                             iStep = 33;
@@ -1333,13 +1333,13 @@ namespace QuanoVia
                             LastData.SensorValueF = SensorValueF.ToString("F2") + " °F";
 
                             LastData.AlarmStatus = 0;
-                            DataTable dtGroupSensor = groupSensorTA.GetDataBySiteIDSensorID((decimal)SensorID, (decimal)LastData.SiteID);
+                            DataTable dtGroupSensor = groupSensorTA.GetDataBySiteIDSensorID(SensorID, (decimal)LastData.SiteID);
                             if (dtGroupSensor.Rows.Count > 0)
                             {
                                 iStep = 40;
                                 decimal GroupID = (decimal)ServiceEngineCommon.DbFieldValueInt64(dtGroupSensor.Rows[0], "GROUPID");
                                 iStep = 41;
-                                DataTable dtGroup = groupTA.GetDataByGroupID((decimal)GroupID);
+                                DataTable dtGroup = groupTA.GetDataByGroupID(GroupID);
                                 iStep = 42;
                                 if (dtGroup.Rows.Count > 0)
                                 {
@@ -1508,7 +1508,7 @@ namespace QuanoVia
                             iStep = 30;
                             SensorSiteStatusDataRecord.SiteSensorID = (long)ServiceEngineCommon.DbFieldValueDecimal(dtSensorInfo.Rows[iSensor], "SENSORID");
                             iStep = 31;
-                            SensorSiteStatusDataRecord.SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dtSensorInfo.Rows[iSensor], "SENSOR_NUMBER");
+                            SensorSiteStatusDataRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dtSensorInfo.Rows[iSensor], "SENSOR_NUMBER");
                             iStep = 32;
                             SensorSiteStatusDataRecord.SensorName = ServiceEngineCommon.DbFieldValueString(dtSensorInfo.Rows[iSensor], "SENSOR_NAME");
                             iStep = 33;
@@ -1541,7 +1541,7 @@ namespace QuanoVia
                                 iStep = 40;
                                 decimal GroupID = (decimal)ServiceEngineCommon.DbFieldValueInt64(dtGroupSensor.Rows[0], "GROUPID");
                                 iStep = 41;
-                                DataTable dtGroup = groupTA.GetDataByGroupID((decimal)GroupID);
+                                DataTable dtGroup = groupTA.GetDataByGroupID(GroupID);
                                 iStep = 42;
                                 if (dtGroup.Rows.Count > 0)
                                 {
@@ -1703,12 +1703,12 @@ namespace QuanoVia
             ADS_TMON_SITE_SENSORTableAdapter sensTA = new ADS_TMON_SITE_SENSORTableAdapter();
             if(Sensors.Count == 0)
             {
-                DataTable dtSensors = sensTA.GetDataBySiteID((decimal)SiteID);
+                DataTable dtSensors = sensTA.GetDataBySiteID(SiteID);
                 if (dtSensors.Rows.Count > 0)
                 {
                     foreach (DataRow dr in dtSensors.Rows)
                     {
-                        long SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dr, "SENSOR_NUMBER");
+                        long SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dr, "SENSOR_NUMBER");
                         Sensors.Add((decimal)SensorNumber);
                     }
                 }
@@ -1719,7 +1719,7 @@ namespace QuanoVia
                 //Get Sensor Calibration Factors First
                 foreach (decimal Sensor in Sensors)
                 {
-                    DataTable dtSensors = sensTA.GetDataBySiteIDSensorNumber((decimal)SiteID, (decimal)Sensor);
+                    DataTable dtSensors = sensTA.GetDataBySiteIDSensorNumber(SiteID, Sensor);
                     if (dtSensors.Rows.Count == 1)
                     {
                         DataRow dr = dtSensors.Rows[0];
@@ -1804,7 +1804,7 @@ namespace QuanoVia
                             SensorSiteStatusDataRecord = new TSiteSensorStatusRecord();
                             SensorSiteStatusDataRecord.SiteID = (long)SiteID;
                             iStep = 31;
-                            SensorSiteStatusDataRecord.SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dtSensorInfo.Rows[iSensor], "SENSOR_NUMBER");
+                            SensorSiteStatusDataRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dtSensorInfo.Rows[iSensor], "SENSOR_NUMBER");
                             iStep = 32;
                             SensorSiteStatusDataRecord.SensorName = ServiceEngineCommon.DbFieldValueString(dtSensorInfo.Rows[iSensor], "SENSOR_NAME");
                             iStep = 33;
@@ -1837,7 +1837,7 @@ namespace QuanoVia
                                 iStep = 40;
                                 decimal GroupID = (decimal)ServiceEngineCommon.DbFieldValueInt64(dtGroupSensor.Rows[0], "GROUPID");
                                 iStep = 41;
-                                DataTable dtGroup = groupTA.GetDataByGroupID((decimal)GroupID);
+                                DataTable dtGroup = groupTA.GetDataByGroupID(GroupID);
                                 iStep = 42;
                                 if (dtGroup.Rows.Count > 0)
                                 {
@@ -2000,7 +2000,7 @@ namespace QuanoVia
                             SensorSiteStatusDataRecord = new TSiteSensorStatusRecord();
                             SensorSiteStatusDataRecord.SiteID = (long)SiteID;           
                             iStep = 31;
-                            SensorSiteStatusDataRecord.SensorNumber = (long)ServiceEngineCommon.DbFieldValueInt64(dtLogRec.Rows[iSensor], "SENSOR");
+                            SensorSiteStatusDataRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dtLogRec.Rows[iSensor], "SENSOR");
                             iStep = 32;
                             SensorSiteStatusDataRecord.SensorName =  ServiceEngineCommon.DbFieldValueString(dtSensorInfo.Rows[iSensor],"SENSOR_NAME");
                             iStep = 33;
@@ -2035,7 +2035,7 @@ namespace QuanoVia
                                 iStep = 40;
                                 decimal GroupID = (decimal)ServiceEngineCommon.DbFieldValueInt64(dtGroupSensor.Rows[0], "GROUPID");
                                 iStep = 41;
-                                DataTable dtGroup = groupTA.GetDataByGroupID((decimal)GroupID);
+                                DataTable dtGroup = groupTA.GetDataByGroupID(GroupID);
                                 iStep = 42;
                                 if (dtGroup.Rows.Count > 0)
                                 {
@@ -2154,11 +2154,11 @@ namespace QuanoVia
                         TSiteSensorRecord SiteSensorRecord = new TSiteSensorRecord();
                         SiteSensorRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dr, "SENSOR_NUMBER");
                         SiteSensorRecord.SensorID = (long)ServiceEngineCommon.DbFieldValueDecimal(dr, "SENSORID");
-                        SiteSensorRecord.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
+                        SiteSensorRecord.SiteID = ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
                         SiteSensorRecord.SensorName = ServiceEngineCommon.DbFieldValueString(dr, "SENSOR_NAME");
-                        SiteSensorRecord.SensorType = (int)ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_TYPE");
+                        SiteSensorRecord.SensorType = ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_TYPE");
                         SiteSensorRecord.SensorSerialNumber = ServiceEngineCommon.DbFieldValueString(dr, "SENSOR_SERIAL_NUMBER");
-                        SiteSensorRecord.SensorChannel = (int)ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_LEG");
+                        SiteSensorRecord.SensorChannel = ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_LEG");
                         SiteSensorRecord.SensorOffset = ServiceEngineCommon.DbFieldValueDouble(dr, "SENSOR_OFFSET");
                         SiteSensorRecord.SensorScale = ServiceEngineCommon.DbFieldValueDouble(dr, "SENSOR_SCALE");
                         
@@ -2193,11 +2193,11 @@ namespace QuanoVia
                         TSiteSensorRecord SiteSensorRecord = new TSiteSensorRecord();
                         SiteSensorRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dr, "SENSOR_NUMBER");
                         SiteSensorRecord.SensorID = (long)ServiceEngineCommon.DbFieldValueDecimal(dr, "SENSORID");
-                        SiteSensorRecord.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
+                        SiteSensorRecord.SiteID = ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
                         SiteSensorRecord.SensorName = ServiceEngineCommon.DbFieldValueString(dr, "SENSOR_NAME");
-                        SiteSensorRecord.SensorType = (int)ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_TYPE");
+                        SiteSensorRecord.SensorType = ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_TYPE");
                         SiteSensorRecord.SensorSerialNumber = ServiceEngineCommon.DbFieldValueString(dr, "SENSOR_SERIAL_NUMBER");
-                        SiteSensorRecord.SensorChannel = (int)ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_LEG");
+                        SiteSensorRecord.SensorChannel = ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_LEG");
                         SiteSensorRecord.SensorOffset = ServiceEngineCommon.DbFieldValueDouble(dr, "SENSOR_OFFSET");
                         SiteSensorRecord.SensorScale = ServiceEngineCommon.DbFieldValueDouble(dr, "SENSOR_SCALE");
                         SiteSensorList.Add(SiteSensorRecord);
@@ -2231,12 +2231,12 @@ namespace QuanoVia
                         TSiteSensorRecord2 SiteSensorRecord = new TSiteSensorRecord2();
                         SiteSensorRecord.SensorNumber = ServiceEngineCommon.DbFieldValueInt64(dr, "SENSOR_NUMBER");
                         SiteSensorRecord.SensorID = (long)ServiceEngineCommon.DbFieldValueDecimal(dr, "SENSORID");
-                        SiteSensorRecord.SiteID = (long)ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
+                        SiteSensorRecord.SiteID = ServiceEngineCommon.DbFieldValueInt64(dr, "SITEID");
                         SiteSensorRecord.SensorName = ServiceEngineCommon.DbFieldValueString(dr, "SENSOR_NAME");
                         SiteSensorRecord.SensorDescription = ServiceEngineCommon.DbFieldValueString(dr, "SENSOR_DESCRIPTION");
-                        SiteSensorRecord.SensorType = (int)ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_TYPE");
+                        SiteSensorRecord.SensorType = ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_TYPE");
                         SiteSensorRecord.SensorSerialNumber = ServiceEngineCommon.DbFieldValueString(dr, "SENSOR_SERIAL_NUMBER");
-                        SiteSensorRecord.SensorChannel = (int)ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_LEG");
+                        SiteSensorRecord.SensorChannel = ServiceEngineCommon.DbFieldValueInt32(dr, "SENSOR_LEG");
                         SiteSensorRecord.SensorOffset = ServiceEngineCommon.DbFieldValueDouble(dr, "SENSOR_OFFSET");
                         SiteSensorRecord.SensorScale = ServiceEngineCommon.DbFieldValueDouble(dr, "SENSOR_SCALE");
                         SiteSensorRecord.X = ServiceEngineCommon.DbFieldValueDouble(dr, "XP");
@@ -2332,7 +2332,7 @@ namespace QuanoVia
                     int SensorType = (int)dt.Rows[0]["SENSOR_TYPE"];
                     DataTable dt2 = SiteSensorTableAdapter.GetDataBySiteID((decimal)SiteID);
                     decimal NumRecords = (decimal)dt2.Rows.Count;
-                    SiteSensorTableAdapter.InsertNew((decimal)SiteID, (decimal)NumRecords, SensorSerialNumber, SensorName, (decimal)SensorType, (decimal)SensorLeg, 0, (decimal)Monitor);
+                    SiteSensorTableAdapter.InsertNew((decimal)SiteID, NumRecords, SensorSerialNumber, SensorName, (decimal)SensorType, (decimal)SensorLeg, 0, (decimal)Monitor);
                     SOAPReturnMessage = "Sensor Added OK";
                 }
                 else

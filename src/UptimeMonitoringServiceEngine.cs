@@ -1104,8 +1104,8 @@ namespace QuanoVia
                             Result.SensorNameAndDescription = Result.SensorName;
                         }
 
-                        Result.X = (double)ServiceEngineCommon.DbFieldValueDouble(SiteSensorTable.Rows[0], "XP");
-                        Result.Y = (double)ServiceEngineCommon.DbFieldValueDouble(SiteSensorTable.Rows[0], "YP");
+                        Result.X = ServiceEngineCommon.DbFieldValueDouble(SiteSensorTable.Rows[0], "XP");
+                        Result.Y = ServiceEngineCommon.DbFieldValueDouble(SiteSensorTable.Rows[0], "YP");
                         Result.LogDate = sLogDate;
 
                         // Last Result in °C
@@ -1127,7 +1127,7 @@ namespace QuanoVia
                         Result.AlarmStatus = 0;
                         // The first group row is used. Without a group, or without its GROUP row,
                         // AlarmStatus stays 0 and Limit and LimitF are never set.
-                        DataTable GroupSensorTable = GroupSensorTableAdapter.GetDataBySiteIDSensorID((decimal)SensorID, (decimal)Result.SiteID);
+                        DataTable GroupSensorTable = GroupSensorTableAdapter.GetDataBySiteIDSensorID(SensorID, (decimal)Result.SiteID);
                         if (GroupSensorTable.Rows.Count > 0)
                         {
                             decimal dGroupID = (decimal)ServiceEngineCommon.DbFieldValueInt64(GroupSensorTable.Rows[0], "GROUPID");
@@ -1378,12 +1378,12 @@ namespace QuanoVia
                 // "Cleared", is passed to the query as an exact status.
                 if (AlarmStatus == "*")
                 {
-                    ATable = AlarmLogTableAdapter.GetDataByCustomerIDFromTimeOrderTimeDesc((decimal)CustomerID, FromDate);
+                    ATable = AlarmLogTableAdapter.GetDataByCustomerIDFromTimeOrderTimeDesc(CustomerID, FromDate);
                 }
                 else
                 {
                     ATable = AlarmLogTableAdapter.GetDataByCustomerIDAlarmStatusFromTimeOrderTimeDesc(
-                        AlarmStatus, FromDate, (decimal)CustomerID);
+                        AlarmStatus, FromDate, CustomerID);
                 }
 
                 if (ATable.Rows.Count > 0)
