@@ -305,8 +305,8 @@ namespace QuanoVia
             double LatMetersPerDegree = 6371290.68185475 * Math.PI / 180;
             double a = (double)StartLat - (double)EndLat;
             double b = (double)StartLon - (double)EndLon;
-            double DistanceEW = a * LatMetersPerDegree;
-            double DistanceNS = b * LonMetersPerDegree * Math.Cos((double)StartLat * Math.PI / 180);
+            double DistanceNS = a * LatMetersPerDegree;
+            double DistanceEW = b * LonMetersPerDegree * Math.Cos((double)StartLat * Math.PI / 180);
             double DistanceCalc = Math.Sqrt((DistanceEW * DistanceEW) + (DistanceNS * DistanceNS));
 
             decimal ReturnValue = (decimal)DistanceCalc;
