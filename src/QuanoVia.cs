@@ -491,7 +491,7 @@ namespace QuanoVia
         [OperationContract]
         public string Authentication(string UserName, string Password)
         {
-            Boolean AuthenticationOk = true;
+            Boolean AuthenticationOk = new WelraDexTableAdapters.TSUSERTableAdapter().GetDataByLoginPassword(UserName, Password).Rows.Count == 1;
 
             if (AuthenticationOk == true)
             {
@@ -509,6 +509,9 @@ namespace QuanoVia
             taDtAuctionTable = new WelraDexTableAdapters.DT_RSF_AUCTIONTableAdapter();
             try
             {
+                DataTable tbUser = new WelraDexTableAdapters.TSUSERTableAdapter().GetDataByLoginPassword(UserName, Password);
+                if (tbUser.Rows.Count != 1 || ServiceEngineCommon.DbFieldValueInt64(tbUser.Rows[0], "CUSTOMERID") != CustomerID)
+                    return "Authentication failed";
                 DataTable tbDtAuctionTable = taDtAuctionTable.GetDataByCustomerIDFromDateOrderDateDec((decimal?)CustomerID, DateTime.Today.AddDays(-10));
 
                 if (tbDtAuctionTable.Rows.Count > 0)
@@ -623,7 +626,8 @@ namespace QuanoVia
 
             try
             {
-                int AuthenticationOk = 1;
+                DataTable tbUser = new WelraDexTableAdapters.TSUSERTableAdapter().GetDataByLoginPassword(UserName, Password);
+                int AuthenticationOk = tbUser.Rows.Count == 1 && ServiceEngineCommon.DbFieldValueInt64(tbUser.Rows[0], "CUSTOMERID") == CustomerID ? 1 : 0;
                 if (AuthenticationOk == 1)
                 {
                     taDtAuctionTable = new WelraDexTableAdapters.DT_RSF_AUCTIONTableAdapter();
@@ -1020,83 +1024,97 @@ namespace QuanoVia
         [OperationContract]
         public CSCustomerRecord CSGetCustomer(long CustomerNumber, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return null;
             return MivaLioServiceEngine.CSEGetCustomer(CustomerNumber);
         }
 
         [OperationContract]
         public string CSDeleteCustomer(long CustomerNumber, string Username, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(Username, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEDeleteCustomer(CustomerNumber);
         }
 
         [OperationContract]
         public string CSCreateCustomer(decimal CustomerID, string Customer, string Name, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSECreateCustomer(CustomerID, Customer, Name); 
         }
 
         [OperationContract]
         public List<CSEmployeeRecord> CSGetEmployees(long CustomerID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return new List<CSEmployeeRecord>();
             return MivaLioServiceEngine.CSEGetEmployees(CustomerID);
         }
 
         [OperationContract]
         public CSEmployeeRecord CSGetEmployee(long EmployeeID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return null;
             return MivaLioServiceEngine.CSEGetEmployee(EmployeeID);
         }
         [OperationContract]
         public string CSDeleteEmployee(long EmployeeID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEDeleteEmployee(EmployeeID);
         }
 
         [OperationContract]
         public string CSCreateEmployee(decimal CustomerID, string Name, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSECreateEmployee(CustomerID, Name);
         }
 
         [OperationContract]
         public List<CSItemRecord> CSGetItems(long CustomerID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return new List<CSItemRecord>();
             return MivaLioServiceEngine.CSEGetItems(CustomerID);
         }
 
         [OperationContract]
         public CSItemRecord CSGetItem(long ItemID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return null;
             return MivaLioServiceEngine.CSEGetItem(ItemID);
         }
 
         [OperationContract]
         public string CSDeleteItem(long ItemID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEDeleteItem(ItemID);
         }
 
         [OperationContract]
         public string CSCreateItem(decimal CustomerID, string Item, string Description, string Unit, string Color, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSECreateItem(CustomerID, Item, Description, Unit, Color);
         }
 
         [OperationContract]
         public List<CSMachineRecord> CSGetMachines(long CustomerID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return new List<CSMachineRecord>();
             return MivaLioServiceEngine.CSEGetMachines(CustomerID);
         }
 
         [OperationContract]
         public CSMachineRecord CSGetMachine(long MachineID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return null;
             return MivaLioServiceEngine.CSEGetMachine(MachineID);
         }
 
         [OperationContract]
         public string CSDeleteMachine(long MachineID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEDeleteMachine(MachineID);
         }
 
@@ -1104,6 +1122,7 @@ namespace QuanoVia
         public string CSCreateMachine(decimal CustomerID, string MachineType, string MachineName,
             string UserName, string Password, string SerialNumber, string PhoneNumber)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSECreateMachine(CustomerID, MachineType, MachineName, SerialNumber, PhoneNumber);
         }
 
@@ -1111,24 +1130,28 @@ namespace QuanoVia
         public string CSUpdateMachine(decimal MachineID, string MachineType, string MachineName,
             string SerialNumber, string PhoneNumber, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEUpdateMachine(MachineID, MachineType, MachineName, SerialNumber, PhoneNumber, UserName, Password);
         }
 
         [OperationContract]
         public List<CSOrderRecord> CSGetOrders(long CustomerID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return new List<CSOrderRecord>();
             return MivaLioServiceEngine.CSEGetOrders(CustomerID);
         }
 
         [OperationContract]
         public CSOrderRecord CSGetOrder(long OrderID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return null;
             return MivaLioServiceEngine.CSEGetOrder(OrderID);
         }
 
         [OperationContract]
         public string CSDeleteOrder(long OrderID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEDeleteOrder(OrderID);
         }
 
@@ -1138,6 +1161,7 @@ namespace QuanoVia
             decimal EmployeeID, string SalesPerson, string CustomerPO, string ShipFrom, string ShipVia,
             decimal CustomerNumber, string Customer, string CustomerName, string Status, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSECreateOrder(CustomerID, OrderNumber, OrderDate, ShipDate,
             ValidUntil, EmployeeID, SalesPerson, CustomerPO, ShipFrom, ShipVia, CustomerNumber, Customer,
             CustomerName, Status);
@@ -1148,6 +1172,7 @@ namespace QuanoVia
             decimal EmployeeID, string SalesPerson, string ShipFrom, string ShipVia, string CustomerName, string Status,
             string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEUpdateOrder(OrderID, ShipDate,
             ValidUntil, EmployeeID, SalesPerson, ShipFrom, ShipVia, Status);
         }
@@ -1156,18 +1181,21 @@ namespace QuanoVia
         [OperationContract]
         public List<CSProductionRecord> CSGetProductionLines(string OrderNumber, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return new List<CSProductionRecord>();
             return MivaLioServiceEngine.CSEGetProductionLines(OrderNumber);
         }
 
         [OperationContract]
         public CSProductionRecord CSGetProductionLine(long RecordID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return null;
             return MivaLioServiceEngine.CSEGetProductionLine(RecordID);
         }
 
         [OperationContract]
         public string CSDeleteProductionLine(long RecordID, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEDeleteProductionLine(RecordID);
         }
 
@@ -1178,6 +1206,7 @@ namespace QuanoVia
             string Status, decimal LengthUsed, decimal LengthDiscarded, decimal MachineID, string MachineName, decimal OrderLine,
             decimal TestRunOK, decimal TestRunFail, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSECreateProductionLine(CustomerID, OrderNumber, Customer, Reference, Item,
             Quantity, LengthFeet, LengthInch, Length, Unit, Description, Color,
             Weight, SalesRepID, SalesRep, ProductionEmployee, ProductionEmployeeName,
@@ -1192,6 +1221,7 @@ namespace QuanoVia
             decimal LengthUsed, decimal LengthDiscarded, decimal MachineID, string MachineName,
             decimal TestRunOK, decimal TestRunFail, string UserName, string Password)
         {
+            if (!MivaLioServiceEngine.CSAuthenticate(UserName, Password)) return "ACCESS DENIED";
             return MivaLioServiceEngine.CSEUpdateProductionLine(RecordID,
             Quantity, LengthFeet, LengthInch, Length,             
             Weight, ProductionEmployee, ProductionEmployeeName, Status,

@@ -52,6 +52,49 @@ namespace QuanoVia.Tests
             Assert.Equal("Invalid User Name or Password", user.Name);
             var customers = MivaLioServiceEngine.CSEGetCustomers(customer, userName, "wrong");
             Assert.Equal("ACCESS DENIED", Assert.Single(customers).Customer);
+
+            // Every other operation of the service refuses the wrong pair as well, and changes nothing.
+            var service = new QuanoVia();
+            string order = "WO" + TestIds.Next(), w = "wrong";
+            DateTime day = new DateTime(2026, 3, 2);
+            MivaLioServiceEngine.CSECreateEmployee(customer, "Anna");
+            MivaLioServiceEngine.CSECreateItem(customer, "BOLT-10", "Bolt 10 mm", "pcs", "Grey");
+            MivaLioServiceEngine.CSECreateMachine(customer, "Roller", "Alpha", "SN-1", "555-0101");
+            MivaLioServiceEngine.CSECreateOrder(customer, order, day, day, day, 5, "Sally", "PO-1", "Plant A", "Truck", 11, "ACME", "Acme Inc", "Open");
+            AddLine(customer, order, 42, 1, 4);
+            long number = MivaLioServiceEngine.CSEGetCustomers(customer, userName, "right")[0].CustomerNumber;
+            long employee = MivaLioServiceEngine.CSEGetEmployees(customer)[0].EmployeeID, item = MivaLioServiceEngine.CSEGetItems(customer)[0].ItemID;
+            long machine = MivaLioServiceEngine.CSEGetMachines(customer)[0].MachineID, orderId = MivaLioServiceEngine.CSEGetOrders(customer)[0].OrderID;
+            long line = MivaLioServiceEngine.CSEGetProductionLines(order)[0].RecordID;
+            Assert.Equal("Acme Inc", service.CSGetCustomer(number, userName, "right").Name);
+            Assert.Null(service.CSGetCustomer(number, userName, w));
+            Assert.Empty(service.CSGetEmployees(customer, userName, w));
+            Assert.Null(service.CSGetEmployee(employee, userName, w));
+            Assert.Empty(service.CSGetItems(customer, userName, w));
+            Assert.Null(service.CSGetItem(item, userName, w));
+            Assert.Empty(service.CSGetMachines(customer, userName, w));
+            Assert.Null(service.CSGetMachine(machine, userName, w));
+            Assert.Empty(service.CSGetOrders(customer, userName, w));
+            Assert.Null(service.CSGetOrder(orderId, userName, w));
+            Assert.Empty(service.CSGetProductionLines(order, userName, w));
+            Assert.Null(service.CSGetProductionLine(line, userName, w));
+            Assert.All(new[] {
+                service.CSCreateCustomer(customer, "EVIL", "Evil", userName, w), service.CSDeleteCustomer(number, userName, w),
+                service.CSCreateEmployee(customer, "Eve", userName, w), service.CSDeleteEmployee(employee, userName, w),
+                service.CSCreateItem(customer, "X", "X", "pcs", "Red", userName, w), service.CSDeleteItem(item, userName, w),
+                service.CSCreateMachine(customer, "X", "X", userName, w, "SN-X", "555"), service.CSDeleteMachine(machine, userName, w),
+                service.CSUpdateMachine(machine, "X", "X", "SN-X", "555", userName, w),
+                service.CSCreateOrder(customer, "X" + order, day, day, day, 5, "X", "X", "X", "X", 11, "X", "X", "X", userName, w),
+                service.CSUpdateOrder(orderId, day, day, 6, "X", "X", "X", "X", "Shipped", userName, w), service.CSDeleteOrder(orderId, userName, w),
+                service.CSCreateProductionLine(customer, order, "X", "X", "X", 1, 1, 1, 1, "ft", "X", "X", 1, 1, "X", 1, "X", "X", 1, 1, 1, "X", 2, 1, 1, userName, w),
+                service.CSUpdateProductionLine(line, 5, 11, 3, 11, 13, 9, "X", "Done", 1, 0, 43, "X", 4, 0, userName, w),
+                service.CSDeleteProductionLine(line, userName, w) }, r => Assert.Equal("ACCESS DENIED", r));
+            Assert.Equal("ACME", Assert.Single(MivaLioServiceEngine.CSEGetCustomers(customer, userName, "right")).Customer);
+            Assert.Equal("Anna", Assert.Single(MivaLioServiceEngine.CSEGetEmployees(customer)).Name);
+            Assert.Equal("BOLT-10", Assert.Single(MivaLioServiceEngine.CSEGetItems(customer)).Item);
+            Assert.Equal("Alpha", Assert.Single(MivaLioServiceEngine.CSEGetMachines(customer)).MachineName);
+            Assert.Equal("Open", Assert.Single(MivaLioServiceEngine.CSEGetOrders(customer)).Status);
+            Assert.Equal(4.0, Assert.Single(MivaLioServiceEngine.CSEGetProductionLines(order)).Quantity);
         }
 
         [Fact]
