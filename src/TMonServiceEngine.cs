@@ -1744,7 +1744,7 @@ namespace QuanoVia
 
                                 ValueRecord.LogDate = NewLocalTime;
                                 
-                                decimal Fvalue = (decimal)ServiceEngineCommon.DbFieldValueDouble(dr3, "VALUE");
+                                decimal Fvalue = (decimal)ServiceEngineCommon.DbFieldValueDouble(dr3, "VALUE") * SensorScale + SensorOffset;
                                 ValueRecord.Value = (Fvalue * 9 / 5 + 32);
                                 if (ValueRecord.Value > -100)
                                 {

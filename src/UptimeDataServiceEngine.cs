@@ -148,12 +148,12 @@ namespace QuanoVia
                                 // in.
                                 tvalrec.LogDate = TimeZoneInfo.ConvertTime(utctime, TimeZoneInfo.Utc, ctzi);
 
-                                decimal loginfo = (decimal)ServiceEngineCommon.DbFieldValueDouble(LogEntryRow, "VALUE");
-                                // Converts Celsius to Fahrenheit: a stored 20 becomes 20 × 1.8 +
+                                decimal loginfo = (decimal)ServiceEngineCommon.DbFieldValueDouble(LogEntryRow, "VALUE") * sensorscale + sensoroffset;
+                                // Converts Celsius to Fahrenheit: a calibrated 20 becomes 20 × 1.8 +
                                 // 32 = 68, and -40 stays -40.
                                 tvalrec.Value = (loginfo * (decimal)1.8) + (decimal)32.0;
 
-                                // The cut-off is in Fahrenheit. A stored value below about -73.3,
+                                // The cut-off is in Fahrenheit. A calibrated value below about -73.3,
                                 // such as -80 (which becomes -112), is dropped, and exactly -100
                                 // °F is dropped too because the test is strict.
                                 if (tvalrec.Value > -100)
@@ -282,8 +282,8 @@ namespace QuanoVia
                                     DateTime utctime = ServiceEngineCommon.DbFieldValueDateTime(LogEntryRow, "LOGDATE");
                                     tvalrec.LogDate = TimeZoneInfo.ConvertTime(utctime, TimeZoneInfo.Utc, ctzi);
 
-                                    decimal loginfo = (decimal)ServiceEngineCommon.DbFieldValueDouble(LogEntryRow, "VALUE");
-                                    // A stored 0 becomes 32 and a stored -100 becomes -148.
+                                    decimal loginfo = (decimal)ServiceEngineCommon.DbFieldValueDouble(LogEntryRow, "VALUE") * sensorscale + sensoroffset;
+                                    // A calibrated 0 becomes 32 and a calibrated -100 becomes -148.
                                     tvalrec.Value = (loginfo * (decimal)1.8) + (decimal)32.0;
 
                                     // When Filtered is false, every row is returned, including
@@ -445,8 +445,8 @@ namespace QuanoVia
                             // matching the zone the window was given in.
                             tvalrec.LogDate = TimeZoneInfo.ConvertTime(utctime, TimeZoneInfo.Utc, ctzi);
 
-                            decimal loginfo = (decimal)ServiceEngineCommon.DbFieldValueDouble(LogEntryRow, "VALUE");
-                            // A stored 25 becomes 25 × 1.8 + 32 = 77.
+                            decimal loginfo = (decimal)ServiceEngineCommon.DbFieldValueDouble(LogEntryRow, "VALUE") * sensorscale + sensoroffset;
+                            // A calibrated 25 becomes 25 × 1.8 + 32 = 77.
                             tvalrec.Value = (loginfo * (decimal)1.8) + (decimal)32.0;
 
                             // When Filtered is true, only readings above -100 °F are kept.

@@ -268,13 +268,15 @@ namespace QuanoVia.Tests
         {
             long customer = TestIds.Next(), site = Site(customer, "Plant");
             SiteSensor(site, 0, "Freezer", "");
-            SiteSensor(site, 1, "Cooler", "");
+            long cooler = SiteSensor(site, 1, "Cooler", "");
+            // The Cooler's readings are calibrated (°C × 2 + 1) before they turn into °F.
+            TestDb.Execute("UPDATE TSP.ADS_TMON_SITE_SENSOR SET SENSOR_OFFSET = 1, SENSOR_SCALE = 2 WHERE SENSORID = :S", cooler);
             Log(site, new DateTime(2024, 1, 15, 12, 0, 0), 1.0, 2.0);    // 06:00 in Chicago: before the window
             Log(site, new DateTime(2024, 1, 15, 14, 0, 0), -20.0, 5.0);  // 08:00
             Log(site, new DateTime(2024, 1, 15, 15, 0, 0), -100.0, 6.0); // 09:00; -148 °F is left out
             TSiteData data = TMonServiceEngine.TSEGetSiteData(site, new List<decimal>(), new DateTime(2024, 1, 15, 7, 0, 0), new DateTime(2024, 1, 15, 10, 0, 0), "America/Chicago");
             Assert.Equal("Plant", data.SiteName);
-            Assert.Equal(new[] { "Freezer 08:00=-4", "Cooler 08:00=41 09:00=42.8" }, data.SensorList.Select(s =>
+            Assert.Equal(new[] { "Freezer 08:00=-4", "Cooler 08:00=51.8 09:00=55.4" }, data.SensorList.Select(s =>
                 s.SensorName + string.Concat(s.ValueList.Select(v => " " + v.LogDate.ToString("HH:mm") + "=" + v.Value.ToString("0.##")))));
         }
     }

@@ -106,6 +106,12 @@ namespace QuanoVia.Tests
                 new object[] { one.SiteName, one.SensorNameAndDescription, one.GroupName, one.AlarmHigh, one.AlarmLow, one.WarningHigh, one.WarningLow, one.AlarmGracePeriod, one.WarningGracePeriod });
             Assert.Equal(new[] { 68m, 77m }, one.ValueList.Select(v => v.Value));
             Assert.Equal("SENSOR NOT FOUND", UptimeDataServiceEngine.UDSEGetSingleSiteSensorData(TestIds.Next(), from, to, Chicago, true).Result);
+
+            // A calibrated sensor's stored 0 °C reads as 0 × 2 + 1 = 1 °C, 33.8 °F, in all three.
+            TestDb.Execute("UPDATE TSP.ADS_TMON_SITE_SENSOR SET SENSOR_OFFSET = 1, SENSOR_SCALE = 2 WHERE SENSORID = :S", t2);
+            Assert.Equal(33.8m, UptimeDataServiceEngine.TSEGetSiteSensorData(site, new List<decimal> { t2 }, from, to, Chicago).SensorList.Single().ValueList.Single().Value);
+            Assert.Equal(33.8m, UptimeDataServiceEngine.TSEGetSiteSensorDataWithResult(site, new List<decimal> { t2 }, from, to, Chicago, true).SensorList.Single().ValueList.Single().Value);
+            Assert.Equal(33.8m, UptimeDataServiceEngine.UDSEGetSingleSiteSensorData(t2, from, to, Chicago, true).ValueList.Single().Value);
         }
 
         [Fact]
