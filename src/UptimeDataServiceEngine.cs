@@ -3,10 +3,10 @@
  * returns them as Fahrenheit values with local timestamps. All three static methods follow the
  * same path: resolve the time zone, shift the window bounds from local time to UTC, query the log
  * rows per sensor through table adapters, then convert each row's UTC log date back to local time
- * and its value from Celsius to Fahrenheit. The first method lets exceptions reach the caller,
- * while the other two catch them and report the outcome in a Result string. The last method also
- * attaches site, group and threshold details for a single sensor. No state is shared between
- * calls, because every method creates its own adapters.
+ * and its value, after the sensor's scale and offset, from Celsius to Fahrenheit. The first method
+ * lets exceptions reach the caller, while the other two catch them and report the outcome in a
+ * Result string. The last method also attaches site, group and threshold details for a single
+ * sensor. No state is shared between calls, because every method creates its own adapters.
  */
 using QuanoVia.WelraDexTableAdapters;
 using Oracle.ManagedDataAccess.Client;
